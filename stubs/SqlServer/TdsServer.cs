@@ -239,7 +239,8 @@ namespace SqlServer
 
         /// <summary>
         /// Fills INFORMATION_SCHEMA.COLUMNS from the declared SQL Server types of the file's tables:
-        /// lengths of character and binary types (-1 for max), precision and scale of decimals.
+        /// lengths of character and binary types (1 if not given, -1 for max), precision and scale
+        /// of decimals (18 and 0 if not given).
         /// </summary>
         static void RefreshColumns(SqliteConnection db)
         {
@@ -264,9 +265,10 @@ namespace SqlServer
                     ins.Parameters.AddWithValue("@c", c[2]);
                     ins.Parameters.AddWithValue("@d", type);
                     ins.Parameters.AddWithValue("@n", Convert.ToInt64(c[4]) == 0 ? "YES" : "NO");
-                    ins.Parameters.AddWithValue("@l", chars && size != "" ? (object)(size == "max" ? -1 : int.Parse(size)) : DBNull.Value);
-                    ins.Parameters.AddWithValue("@p", exact && size != "" ? (object)int.Parse(size) : DBNull.Value);
-                    ins.Parameters.AddWithValue("@s", exact && size != "" ? (object)(m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0) : DBNull.Value);
+                    int length = size == "" ? (exact ? 18 : 1) : size == "max" ? -1 : int.Parse(size);
+                    ins.Parameters.AddWithValue("@l", chars ? (object)length : DBNull.Value);
+                    ins.Parameters.AddWithValue("@p", exact ? (object)length : DBNull.Value);
+                    ins.Parameters.AddWithValue("@s", exact ? (object)(m.Groups[3].Success ? int.Parse(m.Groups[3].Value) : 0) : DBNull.Value);
                     ins.ExecuteNonQuery();
                 }
         }
