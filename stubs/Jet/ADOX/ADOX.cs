@@ -70,7 +70,7 @@ namespace ADOX
         {
             get
             {
-                catalog.Execute("SELECT 1 FROM " + Catalog.Quote(Item));
+                catalog.Execute("SELECT 1 FROM " + Catalog.Quote(Item) + " LIMIT 0");
                 return new Table { Name = Item, ParentCatalog = catalog, stored = true };
             }
         }

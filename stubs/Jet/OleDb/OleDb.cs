@@ -1,18 +1,18 @@
 // Stands in for System.Data.OleDb with the Jet OLE DB provider (Mono's throws "OleDb is not
 // implemented"): reads the tables of a Jet file kept by JetFile. Compiled into the part in place
-// of Mono's types.
+// of Mono's types, internal to it.
 using System.Linq;
 using JetStandIn;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public static class OleDbSchemaGuid
+    static class OleDbSchemaGuid
     {
         public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
     }
 
-    public sealed class OleDbConnection : IDisposable
+    sealed class OleDbConnection : IDisposable
     {
         readonly string connectionString;
         internal SqliteConnection Store;
@@ -49,7 +49,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand : IDisposable
+    sealed class OleDbCommand : IDisposable
     {
         internal readonly SqliteCommand Store;
 
@@ -61,7 +61,7 @@ namespace System.Data.OleDb
         public void Dispose() => Store.Dispose();
     }
 
-    public sealed class OleDbDataAdapter
+    sealed class OleDbDataAdapter
     {
         readonly OleDbCommand selectCommand;
 
