@@ -14,9 +14,9 @@ namespace Tests.DCCore
             source.Pause();
             source.Pause();
             Task wait = source.Token.WaitWhilePausedAsync();
-            Assert.False(wait.Wait(100));
+            Assert.False(wait.IsCompleted);
             source.Resume();
-            Assert.True(wait.Wait(1000));
+            Assert.True(wait.IsCompleted);
             Assert.False(source.Token.IsPaused);
         }
 
