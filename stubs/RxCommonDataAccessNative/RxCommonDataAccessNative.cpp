@@ -1,0 +1,455 @@
+// Stand-in for the native module behind 005's SWIG proxies (the CAD kernel's RxCommonDataAccess
+// module, not to be had): exports every entry point RxCommonDataAccess_GlobalsPINVOKE declares.
+// Property variants, the three list classes, PropertyInfo/FontInfo/tm records and the globals work;
+// geometry, colour and other kernel objects are kept as the pointers the proxies hand over.
+// The hierarchy tree answers as an empty tree does.
+#include <cinttypes>
+#include <climits>
+#include <cstdlib>
+#include <cstring>
+#include <ctime>
+#include <algorithm>
+#include <string>
+#include <vector>
+
+typedef char16_t C16;
+typedef std::u16string Str;
+typedef unsigned Bool;
+typedef void* P;
+
+// SWIG's pending-exception callbacks, registered by the managed exception helper.
+typedef void (*ExcCb)(const char*);
+typedef void (*ArgCb)(const char*, const char*);
+typedef void (*ErrCb)(P, int);
+static ExcCb exc[11];
+static ArgCb arg[3];
+static ErrCb errCb;
+enum { eApplication, eArgument = 0, eArgumentNull, eArgumentOutOfRange };
+
+static void raise(int k, const char* m) { if (exc[k]) exc[k](m); }
+static bool raiseArg(int k, const char* m, const char* p) { if (arg[k]) arg[k](m, p); return false; }
+static bool outOfRange(const char* p) { return raiseArg(eArgumentOutOfRange, nullptr, p); }
+
+static Str in(const C16* s) { return s ? Str(s) : Str(); }
+static C16* out(const Str& s) {
+  size_t n = (s.size() + 1) * sizeof(C16);
+  return (C16*)memcpy(malloc(n), s.c_str(), n);
+}
+static C16* out(const char* s) { return out(Str(s, s + strlen(s))); }
+static std::string utf8(const Str& s) {
+  std::string o;
+  for (size_t i = 0; i < s.size(); i++) {
+    uint32_t c = s[i];
+    if (c >= 0xD800 && c < 0xDC00 && i + 1 < s.size()) c = 0x10000 + ((c - 0xD800) << 10) + (s[++i] - 0xDC00);
+    if (c < 0x80) { o += char(c); continue; }
+    int n = c < 0x800 ? 1 : c < 0x10000 ? 2 : 3;
+    o += char((0xFF00 >> (n + 1)) | (c >> 6 * n));
+    while (n--) o += char(0x80 | (c >> 6 * n & 63));
+  }
+  return o;
+}
+
+// The native error object behind OdError_InvalidRxPropertyVariantType.
+struct OdError_InvalidRxPropertyVariantType { int code = 1; };
+static void wrongKind() { if (errCb) errCb(new OdError_InvalidRxPropertyVariantType, 1); }
+
+// OdRxPropertyVariant: a kind code (OdRxPropertyVariant_Type, kArray added for arrays) and its value.
+// Line-weight and units-value arrays are the module's own and are copied; other values are kept as given.
+typedef std::vector<int> IntArr;
+enum { kArray = 128, kLineWeights = 39 | kArray, kUnitsValues = 40 | kArray };
+struct OdRxPropertyVariant {
+  int t = 0;
+  union { int64_t i = 0; double d; P p; IntArr* a; };
+  Str s;
+  OdRxPropertyVariant() {}
+  OdRxPropertyVariant(const OdRxPropertyVariant& o) { *this = o; }
+  ~OdRxPropertyVariant() { clear(); }
+  bool owns() const { return t == kLineWeights || t == kUnitsValues; }
+  void clear() { if (owns()) delete a; t = 0; i = 0; s.clear(); }
+  OdRxPropertyVariant& operator=(const OdRxPropertyVariant& o) {
+    if (this == &o) return *this;
+    clear(); t = o.t; i = o.i; s = o.s;
+    if (owns()) a = new IntArr(*o.a);
+    return *this;
+  }
+  bool operator==(const OdRxPropertyVariant& o) const { return t == o.t && s == o.s && (owns() ? *a == *o.a : i == o.i); }
+};
+typedef OdRxPropertyVariant Var;
+
+static void store(Var* v, const C16* x) { v->s = in(x); }
+static void store(Var* v, P x) { v->p = x; }
+static void store(Var* v, double x) { v->d = x; }
+template <class T> static void store(Var* v, T x) { v->i = (int64_t)x; }
+template <class T> static Var* put(Var* v, int k, T x) { v->clear(); v->t = k; store(v, x); return v; }
+
+static const C16* fetch(Var* v, const C16*) { return out(v->s); }
+static P fetch(Var* v, P) { return v->p; }
+static double fetch(Var* v, double) { return v->d; }
+template <class T> static T fetch(Var* v, T) { return (T)v->i; }
+template <class T> static T take(Var* v, int k) {
+  if (v->t != k) { wrongKind(); return T(); }
+  return fetch(v, T());
+}
+
+static Var* putArr(Var* v, int k, P x) {
+  Var n;
+  n.t = k | kArray;
+  if (n.owns()) n.a = x ? new IntArr(*(IntArr*)x) : new IntArr; else n.p = x;
+  return &(*v = n);
+}
+static P takeArr(Var* v, int k) { return take<P>(v, k | kArray); }
+
+struct TypeFactory { int kind; };
+static TypeFactory factories[62];
+
+// Kinds with an array setter, then those without: X(Name, kind code, C type, constructor no., Assign no.)
+#define KINDS_SETARR(X) \
+  X(String, 1, const C16*, 2, 11) X(Bool, 2, Bool, 3, 1) X(Int8, 3, signed char, 4, 3) X(UInt8, 3, unsigned char, 5, 4) \
+  X(Int16, 4, short, 6, 5) X(UInt16, 4, unsigned short, 7, 6) X(Int32, 5, int, 8, 7) X(UInt32, 5, unsigned, 9, 8) \
+  X(Int64, 6, long long, 10, 9) X(UInt64, 6, unsigned long long, 11, 10) X(Double, 7, double, 12, 2) \
+  X(GePoint2d, 10, P, 14, 12) X(GePoint3d, 11, P, 13, 13) X(GeVector2d, 12, P, 15, 14) X(GeVector3d, 13, P, 16, 15) \
+  X(CmEntityColor, 14, P, 17, 16) X(CmTransparency, 15, P, 18, 17) X(GeMatrix2d, 16, P, 19, 18) X(GeMatrix3d, 17, P, 20, 19) \
+  X(GeScale3d, 18, P, 21, 20) X(TimeStamp, 19, P, 22, 21) X(GeExtents2d, 20, P, 23, 22) X(GeExtents3d, 21, P, 24, 23) \
+  X(GeQuaternion, 22, P, 25, 24) X(GiLightAttenuation, 23, P, 26, 25) X(GiSkyParameters, 24, P, 27, 26) \
+  X(GiShadowParameters, 25, P, 28, 27) X(GiColorRGB, 26, P, 29, 28) X(GiMaterialColor, 27, P, 40, 39) \
+  X(GiMrExposureType, 28, int, 30, 29) X(GiMrShadowMode, 29, int, 31, 30) X(GiMrFinalGatheringMode, 30, int, 32, 31) \
+  X(GiMrDiagnosticMode, 31, int, 33, 32) X(GiMrDiagnosticPhotonMode, 32, int, 34, 33) \
+  X(GiMrDiagnosticBSPMode, 33, int, 35, 34) X(GiMrExportMIMode, 34, int, 36, 35) X(GiMrTileOrder, 35, int, 37, 36) \
+  X(GiLightingMode, 36, int, 38, 37) X(GiFilterType, 37, int, 39, 38) X(CmEntityColor_ColorMethod, 38, int, 41, 40) \
+  X(Db_LineWeight, 39, int, 42, 41) X(Db_UnitsValue, 40, int, 43, 42) X(GiDgLinetypeModifiers_WidthMode, 41, int, 44, 43) \
+  X(GiDgLinetypeModifiers_ShiftMode, 42, int, 45, 44) X(GiDgLinetypeModifiers_CornersMode, 43, int, 46, 45) \
+  X(Ge_OdGeKnotParameterization, 44, int, 47, 46) X(GiLightAttenuation_AttenuationType, 45, int, 48, 47) \
+  X(GiDrawable_DrawableType, 46, int, 49, 48) X(GiShadowParameters_ShadowType, 47, int, 50, 49) \
+  X(GiShadowParameters_ExtendedLightShape, 48, int, 51, 50) X(GiViewportTraits_DefaultLightingType, 49, int, 52, 51) \
+  X(GiMaterialTraits_LuminanceMode, 50, int, 53, 52) X(GiMaterialTraits_GlobalIlluminationMode, 51, int, 54, 53) \
+  X(GiMaterialTraits_FinalGatherMode, 52, int, 55, 54) X(GiMaterialTraits_ChannelFlags, 53, int, 56, 55)
+#define KINDS_NOSETARR(X) \
+  X(GiMaterialTraits_Mode, 54, int, 57, 56) X(GiMaterialTraits_IlluminationModel, 55, int, 58, 57) \
+  X(GiVisualStyle_Type, 56, int, 59, 58) X(GiVisualStyleProperties_FaceColorMode, 57, int, 60, 59) \
+  X(GiVisualStyleProperties_EdgeModel, 58, int, 61, 60) X(GiFaceStyle_FaceColorMode, 59, int, 62, 61) \
+  X(GiEdgeStyle_EdgeModel, 60, int, 63, 62) X(GiToneOperatorParameters_ExteriorDaylightMode, 61, int, 64, 63)
+
+#define VARIANT_KIND(N, K, T, C, A) \
+  Var* new_OdRxPropertyVariant__SWIG_##C(T x) { return put(new Var, K, x); } \
+  Var* OdRxPropertyVariant_Assign__SWIG_##A(Var* v, T x) { return put(v, K, x); } \
+  Var* OdRxPropertyVariant_set##N(Var* v, T x) { return put(v, K, x); } \
+  T OdRxPropertyVariant_get##N(Var* v) { return take<T>(v, K); } \
+  P OdRxPropertyVariant_get##N##Array(Var* v) { return takeArr(v, K); } \
+  P OdRxPropertyVariant_as##N##Array(Var* v) { return takeArr(v, K); }
+#define VARIANT_SETARR(N, K, T, C, A) Var* OdRxPropertyVariant_set##N##Array(Var* v, P x) { return putArr(v, K, x); }
+
+// The growable arrays with SWIG's list-wrapper checks and messages.
+template <class T> struct List {
+  typedef std::vector<T> A;
+  static bool has(A* a, int i) { return i >= 0 && i < (int)a->size() ? true : outOfRange("index"); }
+  static bool range(A* a, int i, int n) {
+    if (i < 0) return outOfRange("index");
+    if (n < 0) return outOfRange("count");
+    return i > (int)a->size() || i + n > (int)a->size() ? raiseArg(eArgument, "invalid range", "") : true;
+  }
+  static A* make(int n) {
+    if (n < 0) return outOfRange("capacity"), nullptr;
+    A* a = new A; a->reserve(n); return a;
+  }
+  static void insert(A* a, int i, const A& x) { if (i >= 0 && i <= (int)a->size()) a->insert(a->begin() + i, x.begin(), x.end()); else outOfRange("index"); }
+  static int find(A* a, const T& x) { auto e = std::find(a->begin(), a->end(), x); return e == a->end() ? -1 : int(e - a->begin()); }
+  static int rfind(A* a, const T& x) { auto e = std::find(a->rbegin(), a->rend(), x); return e == a->rend() ? -1 : int(a->rend() - e - 1); }
+};
+
+// X(prefix, element, parameter type, parameter to element, element reference to result, result type, copy to result)
+#define LIST(N, T, PT, IN, OUT, RT, COPY) \
+  typedef List<T> L_##N; typedef L_##N::A A_##N; \
+  A_##N* new_##N##__SWIG_0() { return new A_##N; } \
+  A_##N* new_##N##__SWIG_1(A_##N* o) { return new A_##N(*o); } \
+  A_##N* new_##N##__SWIG_2(int n) { return L_##N::make(n); } \
+  void delete_##N(A_##N* a) { delete a; } \
+  unsigned N##_size(A_##N* a) { return a->size(); } \
+  unsigned N##_capacity(A_##N* a) { return a->capacity(); } \
+  void N##_reserve(A_##N* a, unsigned n) { a->reserve(n); } \
+  void N##_resize(A_##N* a, unsigned n) { a->resize(n); } \
+  void N##_Clear(A_##N* a) { a->clear(); } \
+  void N##_Add(A_##N* a, PT x) { a->push_back(IN(x)); } \
+  RT N##_getitemcopy(A_##N* a, int i) { if (!L_##N::has(a, i)) return {}; return COPY((*a)[i]); } \
+  RT N##_getitem(A_##N* a, int i) { if (!L_##N::has(a, i)) return {}; return OUT((*a)[i]); } \
+  void N##_setitem(A_##N* a, int i, PT x) { if (L_##N::has(a, i)) (*a)[i] = IN(x); } \
+  void N##_AddRange(A_##N* a, A_##N* x) { a->insert(a->end(), x->begin(), x->end()); } \
+  A_##N* N##_GetRange(A_##N* a, int i, int n) { return L_##N::range(a, i, n) ? new A_##N(a->begin() + i, a->begin() + i + n) : nullptr; } \
+  void N##_Insert(A_##N* a, int i, PT x) { L_##N::insert(a, i, A_##N(1, IN(x))); } \
+  void N##_InsertRange(A_##N* a, int i, A_##N* x) { L_##N::insert(a, i, *x); } \
+  void N##_RemoveAt(A_##N* a, int i) { if (L_##N::has(a, i)) a->erase(a->begin() + i); } \
+  void N##_RemoveRange(A_##N* a, int i, int n) { if (L_##N::range(a, i, n)) a->erase(a->begin() + i, a->begin() + i + n); } \
+  A_##N* N##_Repeat(PT x, int n) { return n < 0 ? outOfRange("count"), nullptr : new A_##N(n, IN(x)); } \
+  void N##_Reverse__SWIG_0(A_##N* a) { std::reverse(a->begin(), a->end()); } \
+  void N##_Reverse__SWIG_1(A_##N* a, int i, int n) { if (L_##N::range(a, i, n)) std::reverse(a->begin() + i, a->begin() + i + n); } \
+  void N##_SetRange(A_##N* a, int i, A_##N* x) { \
+    if (i < 0 || i + x->size() > a->size()) outOfRange("index"); else std::copy(x->begin(), x->end(), a->begin() + i); } \
+  Bool N##_Contains(A_##N* a, PT x) { return L_##N::find(a, IN(x)) >= 0; } \
+  int N##_IndexOf(A_##N* a, PT x) { return L_##N::find(a, IN(x)); } \
+  int N##_LastIndexOf(A_##N* a, PT x) { return L_##N::rfind(a, IN(x)); } \
+  Bool N##_Remove(A_##N* a, PT x) { int i = L_##N::find(a, IN(x)); if (i >= 0) a->erase(a->begin() + i); return i >= 0; }
+
+struct PropertyInfo {
+  Str name, localizedName, uiPlacement;
+  float weight = 0;
+  Var value;
+  std::vector<PropertyInfo> subProperties;
+  bool operator==(const PropertyInfo& o) const {
+    return name == o.name && localizedName == o.localizedName && uiPlacement == o.uiPlacement && weight == o.weight &&
+           value == o.value && subProperties == o.subProperties;
+  }
+};
+typedef std::vector<PropertyInfo> Props;
+
+struct FontInfo { Str familyName; int pointSize, weight; Bool italic; };
+
+// Hierarchy tree (issue 10 extends these): reference-counted objects, since managed code owns a
+// reference to every one it is handed; a node keeps its fields and links, a tree its database node.
+struct OdRxClass { const char* name; };
+static OdRxClass nodeClass{"OdRxModelTreeBaseNode"}, treeClass{"OdRxModelHierarchyTreeBase"};
+struct RxObject {
+  const OdRxClass* cls;
+  int refs = 1;
+  std::vector<P> directors;
+  explicit RxObject(const OdRxClass* c) : cls(c) {}
+  virtual ~RxObject() {}
+};
+template <class T> static T* addRef(T* o) { if (o) o->refs++; return o; }
+static void release(RxObject* o) { if (o && --o->refs == 0) delete o; }
+struct Node : RxObject {
+  Str name;
+  uint64_t sourceId = 0, dbId = 0;
+  int type = 0;
+  std::vector<Node*> parents, children;
+  Props properties;
+  FontInfo* font = nullptr;
+  Node() : RxObject(&nodeClass) {}
+  ~Node() { for (Node* c : children) release(c); }
+};
+struct Tree : RxObject {
+  Node* database = nullptr;
+  Tree* impl = nullptr;
+  Props none;
+  Tree() : RxObject(&treeClass) {}
+  ~Tree() { release(database); release(impl); }
+};
+struct Filer { std::vector<P> directors; };
+
+static void connect(std::vector<P>& d, P* f, int n) { d.assign(f, f + n); }
+static P cast(RxObject* o, const OdRxClass* c) { return o && o->cls == c ? addRef(o) : nullptr; }
+static P createTree(Tree* t) { return addRef(t->database); }
+
+extern "C" {
+
+void SWIGRegisterExceptionCallbacks_RxCommonDataAccess_Globals(ExcCb a, ExcCb b, ExcCb c, ExcCb d, ExcCb e, ExcCb f,
+                                                               ExcCb g, ExcCb h, ExcCb i, ExcCb j, ExcCb k) {
+  ExcCb all[] = {a, b, c, d, e, f, g, h, i, j, k};
+  std::copy(all, all + 11, exc);
+}
+void SWIGRegisterExceptionArgumentCallbacks_RxCommonDataAccess_Globals(ArgCb a, ArgCb b, ArgCb c) { arg[0] = a; arg[1] = b; arg[2] = c; }
+void SWIGRegisterOdErrorCallback_RxCommonDataAccess_Globals(ErrCb cb) { errCb = cb; }
+
+// Globals
+void throw_native_exception_string(const C16* m) { raise(eApplication, utf8(in(m)).c_str()); }
+void throw_native_OdError__SWIG_0(P e) { if (errCb) errCb(e, 2); }
+void throw_native_OdError__SWIG_1(P e) { if (errCb) errCb(e, 3); }
+void throw_native_OdError__SWIG_2(P e) { if (errCb) errCb(e, 0); }
+unsigned UINT_MAX_get() { return UINT_MAX; }
+unsigned ULONG_MAX_get() { return (unsigned)ULONG_MAX; }
+int _MSC_VER_get() {
+#ifdef _MSC_VER
+  return _MSC_VER;
+#else
+  return 0;
+#endif
+}
+int ODCHAR_IS_INT16LE_get() { return sizeof(C16) == 2 && __BYTE_ORDER__ == __ORDER_LITTLE_ENDIAN__; }
+int OD_SIZEOF_INT_get() { return sizeof(int); }
+int OD_SIZEOF_LONG_get() { return sizeof(long); }
+int OD_SIZEOF_PTR_get() { return sizeof(void*); }
+int OdRxPropertyVariantDataSize_get() { return sizeof(Var); }
+C16* PERCENT18LONG_get() { return out("%18ld"); }
+C16* HANDLEFORMAT_get() { return out("%" PRIX64); }
+C16* PRId64_get() { return out(PRId64); }
+C16* PRIu64_get() { return out(PRIu64); }
+C16* PRIx64_get() { return out(PRIx64); }
+C16* PRIX64_get() { return out(PRIX64); }
+
+P new_OdError_InvalidRxPropertyVariantType() { return new OdError_InvalidRxPropertyVariantType; }
+void delete_OdError_InvalidRxPropertyVariantType(OdError_InvalidRxPropertyVariantType* e) { delete e; }
+P OdError_InvalidRxPropertyVariantType_SWIGUpcast(P e) { return e; }
+
+// OdRxPropertyVariant
+Var* new_OdRxPropertyVariant__SWIG_0() { return new Var; }
+Var* new_OdRxPropertyVariant__SWIG_1(Var* o) {
+  if (!o) return raiseArg(eArgumentNull, "OdRxPropertyVariant const & type is null", nullptr), nullptr;
+  return new Var(*o);
+}
+void delete_OdRxPropertyVariant(Var* v) { delete v; }
+Var* OdRxPropertyVariant_Assign__SWIG_0(Var* v, Var* o) {
+  if (!o) return raiseArg(eArgumentNull, "OdRxPropertyVariant const & type is null", nullptr), nullptr;
+  return &(*v = *o);
+}
+int OdRxPropertyVariant_varType(Var* v) { return v->t; }
+int OdRxPropertyVariant_type(Var* v) { return v->t; }
+Bool OdRxPropertyVariant_isArray(Var* v) { return (v->t & kArray) != 0; }
+P OdRxPropertyVariant_typeFactory(int k) {
+  if (k < 0 || k >= 62 || k == 9) return nullptr;
+  factories[k].kind = k;
+  return &factories[k];
+}
+Var* OdRxPropertyVariant_setAnsiString(Var* v, const C16* x) { return put(v, 8, x); }
+const C16* OdRxPropertyVariant_getAnsiString(Var* v) { return take<const C16*>(v, 8); }
+KINDS_SETARR(VARIANT_KIND)
+KINDS_NOSETARR(VARIANT_KIND)
+KINDS_SETARR(VARIANT_SETARR)
+
+// The three list classes
+#define ID(x) x
+#define DEREF(x) (*x)
+#define ADDR(x) (&x)
+#define NEWCOPY(x) (new PropertyInfo(x))
+LIST(OdDb_LineWeightArray, int, int, ID, ID, int, ID)
+LIST(OdDb_UnitsValueArray, int, int, ID, ID, int, ID)
+LIST(OdArray_PropertyInfo_OdObjectsAllocator, PropertyInfo, PropertyInfo*, DEREF, ADDR, PropertyInfo*, NEWCOPY)
+
+// Records
+PropertyInfo* new_PropertyInfo() { return new PropertyInfo; }
+void delete_PropertyInfo(PropertyInfo* p) { delete p; }
+C16* PropertyInfo_name_get(PropertyInfo* p) { return out(p->name); }
+void PropertyInfo_name_set(PropertyInfo* p, const C16* x) { p->name = in(x); }
+C16* PropertyInfo_localizedName_get(PropertyInfo* p) { return out(p->localizedName); }
+void PropertyInfo_localizedName_set(PropertyInfo* p, const C16* x) { p->localizedName = in(x); }
+C16* PropertyInfo_uiPlacement_get(PropertyInfo* p) { return out(p->uiPlacement); }
+void PropertyInfo_uiPlacement_set(PropertyInfo* p, const C16* x) { p->uiPlacement = in(x); }
+float PropertyInfo_weight_get(PropertyInfo* p) { return p->weight; }
+void PropertyInfo_weight_set(PropertyInfo* p, float x) { p->weight = x; }
+Var* PropertyInfo_value_get(PropertyInfo* p) { return &p->value; }
+void PropertyInfo_value_set(PropertyInfo* p, Var* x) { if (x) p->value = *x; }
+Props* PropertyInfo_subProperties_get(PropertyInfo* p) { return &p->subProperties; }
+void PropertyInfo_subProperties_set(PropertyInfo* p, Props* x) { if (x) p->subProperties = *x; }
+
+FontInfo* new_FontInfo(const C16* name, int size, int w, Bool it) { return new FontInfo{in(name), size, w, it}; }
+void delete_FontInfo(FontInfo* f) { delete f; }
+C16* FontInfo_familyName_get(FontInfo* f) { return out(f->familyName); }
+void FontInfo_familyName_set(FontInfo* f, const C16* x) { f->familyName = in(x); }
+int FontInfo_pointSize_get(FontInfo* f) { return f->pointSize; }
+void FontInfo_pointSize_set(FontInfo* f, int x) { f->pointSize = x; }
+int FontInfo_weight_get(FontInfo* f) { return f->weight; }
+void FontInfo_weight_set(FontInfo* f, int x) { f->weight = x; }
+Bool FontInfo_italic_get(FontInfo* f) { return f->italic; }
+void FontInfo_italic_set(FontInfo* f, Bool x) { f->italic = x; }
+
+struct tm* new_tm() { return new tm(); }
+void delete_tm(struct tm* t) { delete t; }
+#define TM_FIELD(F) int tm_##F##_get(tm* t) { return t->F; } void tm_##F##_set(tm* t, int x) { t->F = x; }
+TM_FIELD(tm_sec) TM_FIELD(tm_min) TM_FIELD(tm_hour) TM_FIELD(tm_mday) TM_FIELD(tm_mon) TM_FIELD(tm_year)
+TM_FIELD(tm_wday) TM_FIELD(tm_yday) TM_FIELD(tm_isdst)
+
+// Hierarchy-tree nodes. Each virtual has a director entry and a SwigExplicit one; both run the native base for now.
+#define NODE_VIRTUAL(R, M, PARAMS, BODY) \
+  R OdRxModelTreeBaseNode_##M PARAMS BODY R OdRxModelTreeBaseNode_##M##SwigExplicitOdRxModelTreeBaseNode PARAMS BODY
+P OdRxModelTreeBaseNode_createObject() { return new Node; }
+P new_OdRxModelTreeBaseNode__SWIG_0() { return new Node; }
+P new_OdRxModelTreeBaseNode__SWIG_1(P) { return new Node; }
+void delete_OdRxModelTreeBaseNode(Node* n) { release(n); }
+P OdRxModelTreeBaseNode_desc() { return &nodeClass; }
+P OdRxModelTreeBaseNode_cast(RxObject* o) { return cast(o, &nodeClass); }
+P OdRxModelTreeBaseNode_SWIGUpcast(P n) { return n; }
+C16* OdRxModelTreeBaseNode_getRealClassName(RxObject* o) { return out(o->cls->name); }
+void OdRxModelTreeBaseNode_director_connect(Node* n, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9, P d10,
+                                            P d11, P d12, P d13, P d14) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14};
+  connect(n->directors, d, 15);
+}
+NODE_VIRTUAL(P, isA, (Node* n), { return (P)n->cls; })
+NODE_VIRTUAL(P, queryX, (Node* n, OdRxClass* c), { return cast(n, c); })
+NODE_VIRTUAL(C16*, getNodeName, (Node* n), { return out(n->name); })
+NODE_VIRTUAL(uint64_t, getUniqueSourceID, (Node* n), { return n->sourceId; })
+NODE_VIRTUAL(uint64_t, getUniqueDBID, (Node* n), { return n->dbId; })
+NODE_VIRTUAL(int, getNodeType, (Node* n), { return n->type; })
+NODE_VIRTUAL(P, getParents, (Node* n), { return &n->parents; })
+NODE_VIRTUAL(P, getChildren, (Node* n), { return &n->children; })
+NODE_VIRTUAL(P, getProperties, (Node* n), { return &n->properties; })
+NODE_VIRTUAL(FontInfo*, getFontInfo, (Node* n), { return n->font; })
+NODE_VIRTUAL(void, setFontInfo, (Node* n, FontInfo* f), { n->font = f; })
+NODE_VIRTUAL(void, outFields, (Node*, Filer*), {})
+NODE_VIRTUAL(int, inFields, (Node*, Filer*, P), { return 0; })
+NODE_VIRTUAL(Bool, addChild, (Node* n, P* elem), {
+  Node* c = (Node*)*elem;
+  if (!c) return 0;
+  n->children.push_back(addRef(c));
+  c->parents.push_back(n);
+  return 1;
+})
+
+// Hierarchy trees: without a database reader, a tree holds no nodes yet.
+#define TREE_CREATE(C, S, PARAMS) \
+  P C##_createDatabaseHierarchyTree__SWIG_##S PARAMS { return createTree(t); } \
+  P C##_createDatabaseHierarchyTreeSwigExplicit##C##__SWIG_##S PARAMS { return createTree(t); }
+#define TREE_CREATES(C) \
+  TREE_CREATE(C, 0, (Tree* t, P, Bool, Bool, Bool, Bool)) TREE_CREATE(C, 1, (Tree* t, P, Bool, Bool, Bool)) \
+  TREE_CREATE(C, 2, (Tree* t, P, Bool, Bool)) TREE_CREATE(C, 3, (Tree* t, P, Bool)) TREE_CREATE(C, 4, (Tree* t, P)) \
+  TREE_CREATE(C, 5, (Tree* t, P, P, Bool, Bool, Bool)) TREE_CREATE(C, 6, (Tree* t, P, P, Bool, Bool)) \
+  TREE_CREATE(C, 7, (Tree* t, P, P, Bool)) TREE_CREATE(C, 8, (Tree* t, P, P))
+#define TREE_VIRTUAL(C, R, M, PARAMS, BODY) R C##_##M PARAMS BODY R C##_##M##SwigExplicit##C PARAMS BODY
+#define TREE_COMMON(C) \
+  TREE_VIRTUAL(C, P, getDatabaseNode, (Tree* t), { return addRef(t->database); }) \
+  void delete_##C(Tree* t) { release(t); } \
+  TREE_VIRTUAL(C, P, getNodeProperties, (Tree* t, uint64_t, uint64_t), { return &t->none; }) \
+  void C##_serialize(Tree*, Filer*) {} \
+  int C##_deserialize(Tree*, Filer*) { return 0; }
+TREE_CREATES(OdRxModelHierarchyTreeBase)
+TREE_CREATES(OdRxModelHierarchyTreeBaseImpl)
+TREE_COMMON(OdRxModelHierarchyTreeBase)
+TREE_COMMON(OdRxModelHierarchyTreeBaseImpl)
+P OdRxModelHierarchyTreeBase_createObject() { return new Tree; }
+P new_OdRxModelHierarchyTreeBase__SWIG_0() { return new Tree; }
+P new_OdRxModelHierarchyTreeBase__SWIG_1(Tree* impl) {
+  Tree* t = new Tree;
+  t->impl = addRef(impl);
+  return t;
+}
+P new_OdRxModelHierarchyTreeBaseImpl() { return new Tree; }
+P OdRxModelHierarchyTreeBase_desc() { return &treeClass; }
+P OdRxModelHierarchyTreeBase_cast(RxObject* o) { return cast(o, &treeClass); }
+P OdRxModelHierarchyTreeBase_SWIGUpcast(P t) { return t; }
+C16* OdRxModelHierarchyTreeBase_getRealClassName(RxObject* o) { return out(o->cls->name); }
+TREE_VIRTUAL(OdRxModelHierarchyTreeBase, P, isA, (Tree* t), { return (P)t->cls; })
+TREE_VIRTUAL(OdRxModelHierarchyTreeBase, P, queryX, (Tree* t, OdRxClass* c), { return cast(t, c); })
+void OdRxModelHierarchyTreeBase_director_connect(Tree* t, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9,
+                                                 P d10, P d11, P d12, P d13) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13};
+  connect(t->directors, d, 14);
+}
+P OdRxModelHierarchyTreeBaseImpl_getImpl(Tree* t) { return t && t->impl ? t->impl : t; }
+P OdRxModelHierarchyTreeBaseImpl_createNodeObject(Tree*) { return new Node; }
+void OdRxModelHierarchyTreeBaseImpl_director_connect(Tree* t, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8,
+                                                     P d9, P d10, P d11) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11};
+  connect(t->directors, d, 12);
+}
+
+// The filer base: its reads and writes carry nothing until a managed filer overrides them.
+Filer* new_OdBaseHierarchyTreeFiler() { return new Filer; }
+void delete_OdBaseHierarchyTreeFiler(Filer* f) { delete f; }
+void OdBaseHierarchyTreeFiler_director_connect(Filer* f, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9,
+    P d10, P d11, P d12, P d13, P d14, P d15, P d16, P d17, P d18, P d19, P d20, P d21, P d22, P d23, P d24, P d25,
+    P d26, P d27, P d28, P d29, P d30, P d31, P d32, P d33, P d34, P d35) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22,
+           d23, d24, d25, d26, d27, d28, d29, d30, d31, d32, d33, d34, d35};
+  connect(f->directors, d, 36);
+}
+#define FILER_RD(M, R) R OdBaseHierarchyTreeFiler_rd##M(Filer*) { return {}; }
+#define FILER_WR(M, T) void OdBaseHierarchyTreeFiler_wr##M(Filer*, T) {}
+FILER_RD(Bool, Bool) FILER_RD(Double, double) FILER_RD(Int8, unsigned char) FILER_RD(UInt8, unsigned char)
+FILER_RD(Int16, unsigned short) FILER_RD(UInt16, unsigned short) FILER_RD(Int32, unsigned) FILER_RD(UInt32, unsigned)
+FILER_RD(Int64, long long) FILER_RD(UInt64, long long) FILER_RD(GePoint2d, P) FILER_RD(GePoint3d, P)
+FILER_RD(GeVector2d, P) FILER_RD(GeVector3d, P) FILER_RD(CmEntityColor, P) FILER_RD(CmTransparency, P)
+C16* OdBaseHierarchyTreeFiler_rdString(Filer*) { return out(""); }
+C16* OdBaseHierarchyTreeFiler_rdAnsiString(Filer*) { return out(""); }
+FILER_WR(Bool, Bool) FILER_WR(Double, double) FILER_WR(Int8, signed char) FILER_WR(UInt8, unsigned char)
+FILER_WR(Int16, short) FILER_WR(UInt16, unsigned short) FILER_WR(Int32, int) FILER_WR(UInt32, unsigned)
+FILER_WR(Int64, long long) FILER_WR(UInt64, unsigned long long) FILER_WR(String, const C16*)
+FILER_WR(AnsiString, const C16*) FILER_WR(GePoint2d, P) FILER_WR(GePoint3d, P) FILER_WR(GeVector2d, P)
+FILER_WR(GeVector3d, P) FILER_WR(CmEntityColor, P) FILER_WR(CmTransparency, P)
+}
