@@ -24,7 +24,8 @@ typedef void (*ErrCb)(P, int);
 static ExcCb exc[11];
 static ArgCb arg[3];
 static ErrCb errCb;
-enum { eApplication, eArgument = 0, eArgumentNull, eArgumentOutOfRange };
+enum { eApplication };
+enum { eArgument, eArgumentNull, eArgumentOutOfRange };
 
 static void raise(int k, const char* m) { if (exc[k]) exc[k](m); }
 static bool raiseArg(int k, const char* m, const char* p) { if (arg[k]) arg[k](m, p); return false; }
@@ -50,7 +51,7 @@ static std::string utf8(const Str& s) {
 }
 
 // The native error object behind OdError_InvalidRxPropertyVariantType.
-struct OdError_InvalidRxPropertyVariantType { int code = 1; };
+struct OdError_InvalidRxPropertyVariantType {};
 static void wrongKind() { if (errCb) errCb(new OdError_InvalidRxPropertyVariantType, 1); }
 
 // OdRxPropertyVariant: a kind code (OdRxPropertyVariant_Type, kArray added for arrays) and its value.
