@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Mono.Data.Sqlite;
+using SqlServer;
 using SQLVb6Connection;
 
 namespace Example
@@ -29,28 +31,21 @@ namespace Example
             points.Rows.Add(2, 40.25);
             ds.WriteXml(xml, XmlWriteMode.WriteSchema);
 
-            // The Jet file's empty tables, as the client's schema step leaves them.
-            DatasetToJet.DeleteDatabase(jet);
-            string connStr = "Data Source=\"" + jet + "\";Provider=\"Microsoft.Jet.OLEDB.4.0\";User ID=Admin;";
-            ADOX.Catalog catalog = new ADOX.Catalog();
-            catalog.Create(connStr);
-            ADODB.Connection cn = new ADODB.Connection();
-            cn.Open(connStr, "Admin", "", -1);
-            catalog.ActiveConnection = cn;
-            foreach (DataTable t in ds.Tables)
+            // The server's database: the same tables with SQL Server column types.
+            string serverDb = Path.Combine(dir, "server.db");
+            File.Delete(serverDb);
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + serverDb))
             {
-                ADOX.Table table = new ADOX.Table { Name = t.TableName };
-                foreach (DataColumn c in t.Columns)
-                {
-                    ADOX.DataTypeEnum type = c.DataType == typeof(int) ? ADOX.DataTypeEnum.adInteger
-                        : c.DataType == typeof(double) ? ADOX.DataTypeEnum.adDouble : ADOX.DataTypeEnum.adVarWChar;
-                    table.Columns.Append(new ADOX.Column { Name = c.ColumnName, Attributes = ADOX.ColumnAttributesEnum.adColNullable }, type, 50);
-                }
-                catalog.Tables.Append(table);
+                db.Open();
+                new SqliteCommand("CREATE TABLE TRACKS_mod (id int NOT NULL, name nvarchar(50)); CREATE TABLE POINTS (track int, szelveny decimal(10,3))", db).ExecuteNonQuery();
             }
-            cn.Close();
 
             DatasetToJet.OnMessage += Console.WriteLine;
+            using (TdsServer server = new TdsServer(serverDb, 0))
+            {
+                SylelinConnection.ConnectionString = server.ConnectionString;
+                DatasetToJet.CopyDatasetSchemaToJetDB(xml, jet);
+            }
             DatasetToJet.CopyDataToJetDB(xml, jet);
             WriteXmlFromMdb.Write(jet, back);
 
