@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Mono.Data.Sqlite;
 using SQLVb6Connection;
 using Xunit;
 
@@ -42,6 +43,45 @@ namespace Tests.SQLVb6Connection
                 catalog.Tables.Append(table);
             }
             cn.Close();
+        }
+
+        // Runs SQL on a SQLite file (the server's database or the Jet stand-in's file) and returns what it reads.
+        static DataTable Sql(string file, string sql)
+        {
+            var result = new DataTable();
+            new SqliteDataAdapter(sql, "Data Source=" + file).Fill(result);
+            return result;
+        }
+
+        [Fact]
+        public void SchemaStepReplacesTheJetFileWithTypesFromFixedNamesAndServerColumnsThenDataFillsIt()
+        {
+            string server = Path.Combine(dir, "server.db");
+            Sql(server, "CREATE TABLE T (name nvarchar(100) NOT NULL, note [nvarchar(max)], long nvarchar(300), amount decimal(10,3), n int, d datetime, " +
+                "g uniqueidentifier, row_state nvarchar(9), szelveny int, vezetekpont nvarchar(9), _path int); CREATE TABLE U (name int)");
+            var ds = new DataSet();
+            DataTable t = ds.Tables.Add("T");
+            object[] row = { "a", "b", "c", 1.5, 7, new DateTime(2024, 1, 2, 3, 4, 5), Guid.NewGuid(), 1, 2.5, 3, "p", "e" };
+            string[] names = "name note long amount n d g row_state szelveny vezetekpont _path extra".Split(' ');
+            for (int i = 0; i < row.Length; i++)
+                t.Columns.Add(names[i], row[i].GetType());
+            t.Rows.Add(row);
+            // An older Jet file with another table, which the schema step replaces.
+            var old = new DataSet();
+            old.Tables.Add("OLD").Columns.Add("x", typeof(int));
+            Prepare(old, "OLD");
+            ds.WriteXml(Xml, XmlWriteMode.WriteSchema);
+
+            using (var tds = new SqlServer.TdsServer(server, 0))
+            {
+                SylelinConnection.ConnectionString = tds.ConnectionString;
+                DatasetToJet.CopyDatasetSchemaToJetDB(Xml, Jet);
+            }
+            Assert.Equal("CREATE TABLE T (name VARCHAR(100) NOT NULL, note LONGTEXT, long LONGTEXT, amount DOUBLE, n INT, d DATETIME, g GUID, " +
+                "row_state INT, szelveny DOUBLE, vezetekpont INT, _path LONGTEXT, extra VARCHAR(255) NOT NULL)",
+                string.Join("; ", Sql(Jet, "SELECT sql FROM sqlite_master").Rows.Cast<DataRow>().Select(r => r[0])).Replace("\"", ""));
+            DatasetToJet.CopyDataToJetDB(Xml, Jet);
+            Assert.Equal(row, Sql(Jet, "SELECT * FROM T").Rows[0].ItemArray);
         }
 
         [Fact]
