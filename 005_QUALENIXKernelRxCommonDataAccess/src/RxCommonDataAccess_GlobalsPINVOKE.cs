@@ -255,6 +255,10 @@ class RxCommonDataAccess_GlobalsPINVOKE {
   [DllImport(L)] public static extern IntPtr OdRxModelHierarchyTreeBase_queryX(HandleRef jarg1, HandleRef jarg2);
   [DllImport(L)] public static extern IntPtr OdRxModelHierarchyTreeBase_queryXSwigExplicitOdRxModelHierarchyTreeBase(HandleRef jarg1, HandleRef jarg2);
   [DllImport(L)] public static extern void OdRxModelHierarchyTreeBase_serialize(HandleRef jarg1, HandleRef jarg2);
+  [DllImport(L)] public static extern IntPtr OdRxModelTreeBaseNodePtrArray_getitem(HandleRef jarg1, int jarg2);
+  [DllImport(L)] public static extern uint OdRxModelTreeBaseNodePtrArray_size(HandleRef jarg1);
+  [DllImport(L)] public static extern IntPtr OdRxModelTreeBaseNodeRawPtrArray_getitem(HandleRef jarg1, int jarg2);
+  [DllImport(L)] public static extern uint OdRxModelTreeBaseNodeRawPtrArray_size(HandleRef jarg1);
   [DllImport(L)] public static extern IntPtr OdRxModelTreeBaseNode_SWIGUpcast(IntPtr jarg1);
   [DllImport(L)] public static extern bool OdRxModelTreeBaseNode_addChild(HandleRef jarg1, ref IntPtr jarg2);
   [DllImport(L)] public static extern bool OdRxModelTreeBaseNode_addChildSwigExplicitOdRxModelTreeBaseNode(HandleRef jarg1, ref IntPtr jarg2);

@@ -5,6 +5,7 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
 
 // Proxies of the module's native types that the files only pass through: the native module creates
 // and frees them; no delete entry point exists for them, so a wrapper only holds the pointer.
+// The two node arrays also give their count and nodes.
 public class OdGeScale3dArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -268,12 +269,32 @@ public class OdRxModelTreeBaseNodeRawPtrArray {
   protected bool swigCMemOwn;
   public OdRxModelTreeBaseNodeRawPtrArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(OdRxModelTreeBaseNodeRawPtrArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  public int Count {
+    get { int ret = (int)RxCommonDataAccess_GlobalsPINVOKE.OdRxModelTreeBaseNodeRawPtrArray_size(swigCPtr); return ret; }
+  }
+  public OdRxModelTreeBaseNode this[int index] {
+    get {
+      OdRxModelTreeBaseNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxModelTreeBaseNode>(RxCommonDataAccess_GlobalsPINVOKE.OdRxModelTreeBaseNodeRawPtrArray_getitem(swigCPtr, index), true, true);
+      if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 public class OdRxModelTreeBaseNodePtrArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdRxModelTreeBaseNodePtrArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(OdRxModelTreeBaseNodePtrArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
+  public int Count {
+    get { int ret = (int)RxCommonDataAccess_GlobalsPINVOKE.OdRxModelTreeBaseNodePtrArray_size(swigCPtr); return ret; }
+  }
+  public OdRxModelTreeBaseNode this[int index] {
+    get {
+      OdRxModelTreeBaseNode ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.GetRXObject<OdRxModelTreeBaseNode>(RxCommonDataAccess_GlobalsPINVOKE.OdRxModelTreeBaseNodePtrArray_getitem(swigCPtr, index), true, true);
+      if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 public class OdRxModelTreeBaseNodeImpl {
   private HandleRef swigCPtr;

@@ -2,14 +2,20 @@
 // module, not to be had): exports every entry point RxCommonDataAccess_GlobalsPINVOKE declares.
 // Property variants, the three list classes, PropertyInfo/FontInfo/tm records and the globals work;
 // geometry, colour and other kernel objects are kept as the pointers the proxies hand over.
-// The hierarchy tree answers as an empty tree does.
+// Hierarchy trees, their nodes and the filer work as a plain tree holds them, calling the overrides
+// of managed subclasses (directors) and serializing through the filer's reads and writes.
 #include <cinttypes>
 #include <climits>
 #include <cstdlib>
 #include <cstring>
 #include <ctime>
 #include <algorithm>
+#include <deque>
+#include <map>
+#include <memory>
+#include <set>
 #include <string>
+#include <type_traits>
 #include <vector>
 
 typedef char16_t C16;
@@ -84,6 +90,7 @@ template <class T> static void store(Var* v, T x) { v->i = (int64_t)x; }
 template <class T> static Var* put(Var* v, int k, T x) { v->clear(); v->t = k; store(v, x); return v; }
 
 static const C16* fetch(Var* v, const C16*) { return out(v->s); }
+static C16* fetch(Var* v, C16*) { return out(v->s); }
 static P fetch(Var* v, P) { return v->p; }
 static double fetch(Var* v, double) { return v->d; }
 template <class T> static T fetch(Var* v, T) { return (T)v->i; }
@@ -203,41 +210,76 @@ typedef std::vector<PropertyInfo> Props;
 
 struct FontInfo { Str familyName; int pointSize, weight; Bool italic; };
 
-// Hierarchy tree (issue 10 extends these): reference-counted objects, since managed code owns a
-// reference to every one it is handed; a node keeps its fields and links, a tree its database node.
+// Hierarchy tree: reference-counted objects, since managed code owns a reference to every one it is
+// handed. A director keeps the callbacks of a managed subclass: an entry calls the callback of its
+// slot where one is connected, else (and from inside that callback) the stand-in's own behaviour.
 struct OdRxClass { const char* name; };
 static OdRxClass nodeClass{"OdRxModelTreeBaseNode"}, treeClass{"OdRxModelHierarchyTreeBase"};
-struct RxObject {
+struct Director {
+  std::vector<P> directors;
+  int busy = -1;
+};
+struct RxObject : Director {
   const OdRxClass* cls;
   int refs = 1;
-  std::vector<P> directors;
   explicit RxObject(const OdRxClass* c) : cls(c) {}
   virtual ~RxObject() {}
 };
 template <class T> static T* addRef(T* o) { if (o) o->refs++; return o; }
 static void release(RxObject* o) { if (o && --o->refs == 0) delete o; }
+struct Node;
+typedef std::vector<Node*> Nodes;
 struct Node : RxObject {
   Str name;
   uint64_t sourceId = 0, dbId = 0;
   int type = 0;
-  std::vector<Node*> parents, children;
+  Nodes parents, children;
   Props properties;
-  FontInfo* font = nullptr;
+  std::unique_ptr<FontInfo> font;
   Node() : RxObject(&nodeClass) {}
-  ~Node() { for (Node* c : children) release(c); }
+  ~Node() {
+    for (Node* c : children) {
+      c->parents.erase(std::find(c->parents.begin(), c->parents.end(), this));
+      release(c);
+    }
+  }
+};
+// The builder behind a tree; it keeps the database node.
+struct Impl : RxObject {
+  Node* database = nullptr;
+  Props none;
+  Impl() : RxObject(nullptr) {}
+  ~Impl() { release(database); }
 };
 struct Tree : RxObject {
-  Node* database = nullptr;
-  Tree* impl = nullptr;
-  Props none;
-  Tree() : RxObject(&treeClass) {}
-  ~Tree() { release(database); release(impl); }
+  Impl* impl;
+  explicit Tree(Impl* i) : RxObject(&treeClass), impl(i ? addRef(i) : new Impl) {}
+  ~Tree() { release(impl); }
 };
-struct Filer { std::vector<P> directors; };
+// The filer base keeps what is written to it and reads it back in the same order.
+struct Filer : Director { std::deque<Var> kept; };
+template <class T> static void push(Filer* f, T x) { Var v; store(&v, x); f->kept.push_back(v); }
+template <class T> static T pop(Filer* f) {
+  Var v;
+  if (!f->kept.empty()) v = f->kept.front(), f->kept.pop_front();
+  return fetch(&v, T());
+}
 
-static void connect(std::vector<P>& d, P* f, int n) { d.assign(f, f + n); }
+static void connect(Director* o, P* f, int n) { o->directors.assign(f, f + n); }
 static P cast(RxObject* o, const OdRxClass* c) { return o && o->cls == c ? addRef(o) : nullptr; }
-static P createTree(Tree* t) { return addRef(t->database); }
+template <class F> static F managed(Director* o, int s) { return s < (int)o->directors.size() && o->busy != s ? (F)o->directors[s] : nullptr; }
+template <class R, class O, class... A, class... B> static R call(int s, R (*base)(O*, A...), O* o, B... b) {
+  auto f = managed<R (*)(A...)>(o, s);
+  if (!f) return base(o, b...);
+  struct Restore { O* o; int was; ~Restore() { o->busy = was; } } restore{o, o->busy};
+  o->busy = s;
+  if constexpr (std::is_same<R, Node*>::value) return addRef(f(b...));  // the caller's reference
+  else return f(b...);
+}
+#define UNPAREN(...) __VA_ARGS__
+#define VIRTUAL(C, R, M, SFX, S, PARAMS, ARGS, ...) \
+  R C##_##M##SwigExplicit##C##SFX PARAMS __VA_ARGS__ \
+  R C##_##M##SFX PARAMS { return call(S, C##_##M##SwigExplicit##C##SFX, UNPAREN ARGS); }
 
 extern "C" {
 
@@ -346,91 +388,7 @@ void delete_tm(struct tm* t) { delete t; }
 TM_FIELD(tm_sec) TM_FIELD(tm_min) TM_FIELD(tm_hour) TM_FIELD(tm_mday) TM_FIELD(tm_mon) TM_FIELD(tm_year)
 TM_FIELD(tm_wday) TM_FIELD(tm_yday) TM_FIELD(tm_isdst)
 
-// Hierarchy-tree nodes. Each virtual has a director entry and a SwigExplicit one; both run the native base for now.
-#define NODE_VIRTUAL(R, M, PARAMS, BODY) \
-  R OdRxModelTreeBaseNode_##M PARAMS BODY R OdRxModelTreeBaseNode_##M##SwigExplicitOdRxModelTreeBaseNode PARAMS BODY
-P OdRxModelTreeBaseNode_createObject() { return new Node; }
-P new_OdRxModelTreeBaseNode__SWIG_0() { return new Node; }
-P new_OdRxModelTreeBaseNode__SWIG_1(P) { return new Node; }
-void delete_OdRxModelTreeBaseNode(Node* n) { release(n); }
-P OdRxModelTreeBaseNode_desc() { return &nodeClass; }
-P OdRxModelTreeBaseNode_cast(RxObject* o) { return cast(o, &nodeClass); }
-P OdRxModelTreeBaseNode_SWIGUpcast(P n) { return n; }
-C16* OdRxModelTreeBaseNode_getRealClassName(RxObject* o) { return out(o->cls->name); }
-void OdRxModelTreeBaseNode_director_connect(Node* n, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9, P d10,
-                                            P d11, P d12, P d13, P d14) {
-  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14};
-  connect(n->directors, d, 15);
-}
-NODE_VIRTUAL(P, isA, (Node* n), { return (P)n->cls; })
-NODE_VIRTUAL(P, queryX, (Node* n, OdRxClass* c), { return cast(n, c); })
-NODE_VIRTUAL(C16*, getNodeName, (Node* n), { return out(n->name); })
-NODE_VIRTUAL(uint64_t, getUniqueSourceID, (Node* n), { return n->sourceId; })
-NODE_VIRTUAL(uint64_t, getUniqueDBID, (Node* n), { return n->dbId; })
-NODE_VIRTUAL(int, getNodeType, (Node* n), { return n->type; })
-NODE_VIRTUAL(P, getParents, (Node* n), { return &n->parents; })
-NODE_VIRTUAL(P, getChildren, (Node* n), { return &n->children; })
-NODE_VIRTUAL(P, getProperties, (Node* n), { return &n->properties; })
-NODE_VIRTUAL(FontInfo*, getFontInfo, (Node* n), { return n->font; })
-NODE_VIRTUAL(void, setFontInfo, (Node* n, FontInfo* f), { n->font = f; })
-NODE_VIRTUAL(void, outFields, (Node*, Filer*), {})
-NODE_VIRTUAL(int, inFields, (Node*, Filer*, P), { return 0; })
-NODE_VIRTUAL(Bool, addChild, (Node* n, P* elem), {
-  Node* c = (Node*)*elem;
-  if (!c) return 0;
-  n->children.push_back(addRef(c));
-  c->parents.push_back(n);
-  return 1;
-})
-
-// Hierarchy trees: without a database reader, a tree holds no nodes yet.
-#define TREE_CREATE(C, S, PARAMS) \
-  P C##_createDatabaseHierarchyTree__SWIG_##S PARAMS { return createTree(t); } \
-  P C##_createDatabaseHierarchyTreeSwigExplicit##C##__SWIG_##S PARAMS { return createTree(t); }
-#define TREE_CREATES(C) \
-  TREE_CREATE(C, 0, (Tree* t, P, Bool, Bool, Bool, Bool)) TREE_CREATE(C, 1, (Tree* t, P, Bool, Bool, Bool)) \
-  TREE_CREATE(C, 2, (Tree* t, P, Bool, Bool)) TREE_CREATE(C, 3, (Tree* t, P, Bool)) TREE_CREATE(C, 4, (Tree* t, P)) \
-  TREE_CREATE(C, 5, (Tree* t, P, P, Bool, Bool, Bool)) TREE_CREATE(C, 6, (Tree* t, P, P, Bool, Bool)) \
-  TREE_CREATE(C, 7, (Tree* t, P, P, Bool)) TREE_CREATE(C, 8, (Tree* t, P, P))
-#define TREE_VIRTUAL(C, R, M, PARAMS, BODY) R C##_##M PARAMS BODY R C##_##M##SwigExplicit##C PARAMS BODY
-#define TREE_COMMON(C) \
-  TREE_VIRTUAL(C, P, getDatabaseNode, (Tree* t), { return addRef(t->database); }) \
-  void delete_##C(Tree* t) { release(t); } \
-  TREE_VIRTUAL(C, P, getNodeProperties, (Tree* t, uint64_t, uint64_t), { return &t->none; }) \
-  void C##_serialize(Tree*, Filer*) {} \
-  int C##_deserialize(Tree*, Filer*) { return 0; }
-TREE_CREATES(OdRxModelHierarchyTreeBase)
-TREE_CREATES(OdRxModelHierarchyTreeBaseImpl)
-TREE_COMMON(OdRxModelHierarchyTreeBase)
-TREE_COMMON(OdRxModelHierarchyTreeBaseImpl)
-P OdRxModelHierarchyTreeBase_createObject() { return new Tree; }
-P new_OdRxModelHierarchyTreeBase__SWIG_0() { return new Tree; }
-P new_OdRxModelHierarchyTreeBase__SWIG_1(Tree* impl) {
-  Tree* t = new Tree;
-  t->impl = addRef(impl);
-  return t;
-}
-P new_OdRxModelHierarchyTreeBaseImpl() { return new Tree; }
-P OdRxModelHierarchyTreeBase_desc() { return &treeClass; }
-P OdRxModelHierarchyTreeBase_cast(RxObject* o) { return cast(o, &treeClass); }
-P OdRxModelHierarchyTreeBase_SWIGUpcast(P t) { return t; }
-C16* OdRxModelHierarchyTreeBase_getRealClassName(RxObject* o) { return out(o->cls->name); }
-TREE_VIRTUAL(OdRxModelHierarchyTreeBase, P, isA, (Tree* t), { return (P)t->cls; })
-TREE_VIRTUAL(OdRxModelHierarchyTreeBase, P, queryX, (Tree* t, OdRxClass* c), { return cast(t, c); })
-void OdRxModelHierarchyTreeBase_director_connect(Tree* t, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9,
-                                                 P d10, P d11, P d12, P d13) {
-  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13};
-  connect(t->directors, d, 14);
-}
-P OdRxModelHierarchyTreeBaseImpl_getImpl(Tree* t) { return t && t->impl ? t->impl : t; }
-P OdRxModelHierarchyTreeBaseImpl_createNodeObject(Tree*) { return new Node; }
-void OdRxModelHierarchyTreeBaseImpl_director_connect(Tree* t, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8,
-                                                     P d9, P d10, P d11) {
-  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11};
-  connect(t->directors, d, 12);
-}
-
-// The filer base: its reads and writes carry nothing until a managed filer overrides them.
+// The filer: a managed subclass's reads and writes where connected, else the base keeps the values.
 Filer* new_OdBaseHierarchyTreeFiler() { return new Filer; }
 void delete_OdBaseHierarchyTreeFiler(Filer* f) { delete f; }
 void OdBaseHierarchyTreeFiler_director_connect(Filer* f, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9,
@@ -438,19 +396,257 @@ void OdBaseHierarchyTreeFiler_director_connect(Filer* f, P d0, P d1, P d2, P d3,
     P d26, P d27, P d28, P d29, P d30, P d31, P d32, P d33, P d34, P d35) {
   P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22,
            d23, d24, d25, d26, d27, d28, d29, d30, d31, d32, d33, d34, d35};
-  connect(f->directors, d, 36);
+  connect(f, d, 36);
 }
-#define FILER_RD(M, R) R OdBaseHierarchyTreeFiler_rd##M(Filer*) { return {}; }
-#define FILER_WR(M, T) void OdBaseHierarchyTreeFiler_wr##M(Filer*, T) {}
-FILER_RD(Bool, Bool) FILER_RD(Double, double) FILER_RD(Int8, unsigned char) FILER_RD(UInt8, unsigned char)
-FILER_RD(Int16, unsigned short) FILER_RD(UInt16, unsigned short) FILER_RD(Int32, unsigned) FILER_RD(UInt32, unsigned)
-FILER_RD(Int64, long long) FILER_RD(UInt64, long long) FILER_RD(GePoint2d, P) FILER_RD(GePoint3d, P)
-FILER_RD(GeVector2d, P) FILER_RD(GeVector3d, P) FILER_RD(CmEntityColor, P) FILER_RD(CmTransparency, P)
-C16* OdBaseHierarchyTreeFiler_rdString(Filer*) { return out(""); }
-C16* OdBaseHierarchyTreeFiler_rdAnsiString(Filer*) { return out(""); }
-FILER_WR(Bool, Bool) FILER_WR(Double, double) FILER_WR(Int8, signed char) FILER_WR(UInt8, unsigned char)
-FILER_WR(Int16, short) FILER_WR(UInt16, unsigned short) FILER_WR(Int32, int) FILER_WR(UInt32, unsigned)
-FILER_WR(Int64, long long) FILER_WR(UInt64, unsigned long long) FILER_WR(String, const C16*)
-FILER_WR(AnsiString, const C16*) FILER_WR(GePoint2d, P) FILER_WR(GePoint3d, P) FILER_WR(GeVector2d, P)
-FILER_WR(GeVector3d, P) FILER_WR(CmEntityColor, P) FILER_WR(CmTransparency, P)
+#define FILER_IO(M, R, T, S) \
+  static R rd##M##Kept(Filer* f) { return pop<R>(f); } \
+  static void wr##M##Kept(Filer* f, T x) { push(f, x); } \
+  R OdBaseHierarchyTreeFiler_rd##M(Filer* f) { return call(S, rd##M##Kept, f); } \
+  void OdBaseHierarchyTreeFiler_wr##M(Filer* f, T x) { call(S + 18, wr##M##Kept, f, x); }
+FILER_IO(Bool, Bool, Bool, 0) FILER_IO(Double, double, double, 1) FILER_IO(Int8, unsigned char, signed char, 2)
+FILER_IO(UInt8, unsigned char, unsigned char, 3) FILER_IO(Int16, unsigned short, short, 4)
+FILER_IO(UInt16, unsigned short, unsigned short, 5) FILER_IO(Int32, unsigned, int, 6) FILER_IO(UInt32, unsigned, unsigned, 7)
+FILER_IO(Int64, long long, long long, 8) FILER_IO(UInt64, long long, unsigned long long, 9)
+FILER_IO(String, C16*, const C16*, 10) FILER_IO(AnsiString, C16*, const C16*, 11) FILER_IO(GePoint2d, P, P, 12)
+FILER_IO(GePoint3d, P, P, 13) FILER_IO(GeVector2d, P, P, 14) FILER_IO(GeVector3d, P, P, 15)
+FILER_IO(CmEntityColor, P, P, 16) FILER_IO(CmTransparency, P, P, 17)
+
+// What a node writes: its fields, its properties with their variant values, its font.
+#define WR(M, ...) OdBaseHierarchyTreeFiler_wr##M(f, __VA_ARGS__)
+#define RD(M) OdBaseHierarchyTreeFiler_rd##M(f)
+enum { kVersion = 3, eOk = 0, eInvalidInput = 1 };  // HierarchyTreeVersion eCURRENT; the stand-in's OdResult codes
+static void (*const wrGe[])(Filer*, P) = {OdBaseHierarchyTreeFiler_wrGePoint2d, OdBaseHierarchyTreeFiler_wrGePoint3d,
+    OdBaseHierarchyTreeFiler_wrGeVector2d, OdBaseHierarchyTreeFiler_wrGeVector3d, OdBaseHierarchyTreeFiler_wrCmEntityColor,
+    OdBaseHierarchyTreeFiler_wrCmTransparency};
+static P (*const rdGe[])(Filer*) = {OdBaseHierarchyTreeFiler_rdGePoint2d, OdBaseHierarchyTreeFiler_rdGePoint3d,
+    OdBaseHierarchyTreeFiler_rdGeVector2d, OdBaseHierarchyTreeFiler_rdGeVector3d, OdBaseHierarchyTreeFiler_rdCmEntityColor,
+    OdBaseHierarchyTreeFiler_rdCmTransparency};
+static Str rdStr(Filer* f, bool ansi = false) {
+  C16* s = ansi ? RD(AnsiString) : RD(String);
+  Str r = in(s);
+  free(s);
+  return r;
+}
+static void wrValue(Filer* f, const Var& v) {
+  WR(Int32, v.t);
+  if (v.owns()) {
+    WR(UInt32, v.a->size());
+    for (int x : *v.a) WR(Int32, x);
+  } else if (v.t == 1 || v.t == 8) {
+    v.t == 1 ? WR(String, v.s.c_str()) : WR(AnsiString, v.s.c_str());
+  } else if (v.t == 2) WR(Bool, v.i);
+  else if (v.t == 7) WR(Double, v.d);
+  else if (v.t >= 10 && v.t <= 15) wrGe[v.t - 10](f, v.p);
+  else WR(Int64, v.i);
+}
+static bool rdValue(Filer* f, Var& v) {
+  Var n;
+  n.t = RD(Int32);
+  if (n.t < 0 || (n.t & ~kArray) > 61 || (n.t & ~kArray) == 9) return false;
+  if (n.owns()) {
+    n.a = new IntArr;
+    for (unsigned k = RD(UInt32); k--;) n.a->push_back(RD(Int32));
+  } else if (n.t == 1 || n.t == 8) n.s = rdStr(f, n.t == 8);
+  else if (n.t == 2) n.i = RD(Bool);
+  else if (n.t == 7) n.d = RD(Double);
+  else if (n.t >= 10 && n.t <= 15) n.p = rdGe[n.t - 10](f);
+  else n.i = RD(Int64);
+  v = n;
+  return true;
+}
+static void wrProps(Filer* f, const Props* ps) {
+  WR(UInt32, ps ? ps->size() : 0);
+  if (ps) for (const PropertyInfo& p : *ps) {
+    for (const Str* s : {&p.name, &p.localizedName, &p.uiPlacement}) WR(String, s->c_str());
+    WR(Double, p.weight);
+    wrValue(f, p.value);
+    wrProps(f, &p.subProperties);
+  }
+}
+static bool rdProps(Filer* f, Props& ps) {
+  ps.clear();
+  for (unsigned k = RD(UInt32); k--;) {
+    PropertyInfo& p = *ps.emplace(ps.end());
+    for (Str* s : {&p.name, &p.localizedName, &p.uiPlacement}) *s = rdStr(f);
+    p.weight = RD(Double);
+    if (!rdValue(f, p.value) || !rdProps(f, p.subProperties)) return false;
+  }
+  return true;
+}
+
+// Hierarchy-tree nodes
+P OdRxModelTreeBaseNode_createObject() { return new Node; }
+P new_OdRxModelTreeBaseNode__SWIG_0() { return new Node; }
+P new_OdRxModelTreeBaseNode__SWIG_1(P) { return new Node; }
+void delete_OdRxModelTreeBaseNode(Node* n) { n->directors.clear(); release(n); }
+P OdRxModelTreeBaseNode_desc() { return &nodeClass; }
+P OdRxModelTreeBaseNode_cast(RxObject* o) { return cast(o, &nodeClass); }
+P OdRxModelTreeBaseNode_SWIGUpcast(P n) { return n; }
+C16* OdRxModelTreeBaseNode_getRealClassName(RxObject* o) { return out(o->cls->name); }
+void OdRxModelTreeBaseNode_director_connect(Node* n, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9, P d10,
+                                            P d11, P d12, P d13, P d14) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14};
+  connect(n, d, 15);
+}
+#define NODE_VIRTUAL(R, M, S, PARAMS, ARGS, ...) VIRTUAL(OdRxModelTreeBaseNode, R, M, , S, PARAMS, ARGS, __VA_ARGS__)
+NODE_VIRTUAL(P, queryX, 0, (Node* n, OdRxClass* c), (n, c), { return n->cls == c ? n : nullptr; })
+NODE_VIRTUAL(P, isA, 1, (Node* n), (n), { return (P)n->cls; })
+NODE_VIRTUAL(C16*, getNodeName, 3, (Node* n), (n), { return out(n->name); })
+NODE_VIRTUAL(uint64_t, getUniqueSourceID, 4, (Node* n), (n), { return n->sourceId; })
+NODE_VIRTUAL(uint64_t, getUniqueDBID, 5, (Node* n), (n), { return n->dbId; })
+NODE_VIRTUAL(int, getNodeType, 6, (Node* n), (n), { return n->type; })
+NODE_VIRTUAL(Nodes*, getParents, 7, (Node* n), (n), { return &n->parents; })
+NODE_VIRTUAL(Nodes*, getChildren, 8, (Node* n), (n), { return &n->children; })
+NODE_VIRTUAL(Props*, getProperties, 9, (Node* n), (n), { return &n->properties; })
+NODE_VIRTUAL(FontInfo*, getFontInfo, 10, (Node* n), (n), { return n->font.get(); })
+NODE_VIRTUAL(void, setFontInfo, 11, (Node* n, FontInfo* fi), (n, fi), { n->font.reset(fi ? new FontInfo(*fi) : nullptr); })
+Bool OdRxModelTreeBaseNode_addChildSwigExplicitOdRxModelTreeBaseNode(Node* n, Node** elem) {
+  Node* c = *elem;
+  if (!c) return 0;
+  n->children.push_back(addRef(c));
+  c->parents.push_back(n);
+  return 1;
+}
+// A managed override gets the element packed with its slot, and a reference to it.
+struct Packed { Node* elem; Node** slot; };
+Bool OdRxModelTreeBaseNode_addChild(Node* n, Node** elem) {
+  if (auto f = managed<Bool (*)(Packed*)>(n, 12)) return f(new (malloc(sizeof(Packed))) Packed{addRef(*elem), elem});
+  return OdRxModelTreeBaseNode_addChildSwigExplicitOdRxModelTreeBaseNode(n, elem);
+}
+NODE_VIRTUAL(void, outFields, 13, (Node* n, Filer* f), (n, f), {
+  C16* name = OdRxModelTreeBaseNode_getNodeName(n);
+  WR(String, name);
+  free(name);
+  WR(UInt64, OdRxModelTreeBaseNode_getUniqueSourceID(n));
+  WR(UInt64, OdRxModelTreeBaseNode_getUniqueDBID(n));
+  WR(Int32, OdRxModelTreeBaseNode_getNodeType(n));
+  wrProps(f, OdRxModelTreeBaseNode_getProperties(n));
+  FontInfo* fi = OdRxModelTreeBaseNode_getFontInfo(n);
+  WR(Bool, fi != nullptr);
+  if (fi) WR(String, fi->familyName.c_str()), WR(Int32, fi->pointSize), WR(Int32, fi->weight), WR(Bool, fi->italic);
+})
+NODE_VIRTUAL(int, inFields, 14, (Node* n, Filer* f, P storage), (n, f, storage), {
+  n->name = rdStr(f);
+  n->sourceId = RD(UInt64);
+  n->dbId = RD(UInt64);
+  n->type = RD(Int32);
+  if (!rdProps(f, n->properties)) return eInvalidInput;
+  n->font.reset(RD(Bool) ? new FontInfo{rdStr(f), (int)RD(Int32), (int)RD(Int32), RD(Bool)} : nullptr);
+  return eOk;
+})
+unsigned OdRxModelTreeBaseNodePtrArray_size(Nodes* a) { return a->size(); }
+Node* OdRxModelTreeBaseNodePtrArray_getitem(Nodes* a, int i) { return List<Node*>::has(a, i) ? addRef((*a)[i]) : nullptr; }
+unsigned OdRxModelTreeBaseNodeRawPtrArray_size(Nodes* a) { return a->size(); }
+Node* OdRxModelTreeBaseNodeRawPtrArray_getitem(Nodes* a, int i) { return OdRxModelTreeBaseNodePtrArray_getitem(a, i); }
+
+// Hierarchy-tree builders. Without a drawing database to read, the tree of a database is its
+// database node, made by createNodeObject with the handed object's pointer as its ids, and what the
+// node classes add beneath it.
+Impl* new_OdRxModelHierarchyTreeBaseImpl() { return new Impl; }
+void delete_OdRxModelHierarchyTreeBaseImpl(Impl* m) { m->directors.clear(); release(m); }
+Impl* OdRxModelHierarchyTreeBaseImpl_getImpl(Tree* t) { return t->impl; }
+void OdRxModelHierarchyTreeBaseImpl_director_connect(Impl* m, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8,
+                                                     P d9, P d10, P d11) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11};
+  connect(m, d, 12);
+}
+Node* OdRxModelHierarchyTreeBaseImpl_createNodeObject(Impl*) { return new Node; }
+static Node* createNode(Impl* m) { return call(11, OdRxModelHierarchyTreeBaseImpl_createNodeObject, m); }
+static Node* build(Impl* m, P db) {
+  Node* n = createNode(m);
+  if (n) n->dbId = n->sourceId = (uintptr_t)db, n->type = 0;
+  release(m->database);
+  m->database = addRef(n);
+  return n;
+}
+#define CREATES(X) \
+  X(0, (P db, Bool a, Bool b, Bool c, Bool d), (db, a, b, c, d)) X(1, (P db, Bool a, Bool b, Bool c), (db, a, b, c)) \
+  X(2, (P db, Bool a, Bool b), (db, a, b)) X(3, (P db, Bool a), (db, a)) X(4, (P db), (db)) \
+  X(5, (P db, P s, Bool b, Bool c, Bool d), (db, s, b, c, d)) X(6, (P db, P s, Bool b, Bool c), (db, s, b, c)) \
+  X(7, (P db, P s, Bool b), (db, s, b)) X(8, (P db, P s), (db, s))
+#define IMPL_CREATE(K, PARAMS, ARGS) VIRTUAL(OdRxModelHierarchyTreeBaseImpl, Node*, createDatabaseHierarchyTree, \
+  __SWIG_##K, K, (Impl* m, UNPAREN PARAMS), (m, UNPAREN ARGS), { return build(m, db); })
+CREATES(IMPL_CREATE)
+VIRTUAL(OdRxModelHierarchyTreeBaseImpl, Node*, getDatabaseNode, , 9, (Impl* m), (m), { return addRef(m->database); })
+static Props* findProps(Node* n, uint64_t db, uint64_t src, std::set<Node*>& seen) {
+  if (!n || !seen.insert(n).second) return nullptr;
+  if (OdRxModelTreeBaseNode_getUniqueDBID(n) == db && OdRxModelTreeBaseNode_getUniqueSourceID(n) == src)
+    return OdRxModelTreeBaseNode_getProperties(n);
+  for (Node* c : *OdRxModelTreeBaseNode_getChildren(n))
+    if (Props* p = findProps(c, db, src, seen)) return p;
+  return nullptr;
+}
+VIRTUAL(OdRxModelHierarchyTreeBaseImpl, Props*, getNodeProperties, , 10, (Impl* m, uint64_t db, uint64_t src),
+        (m, db, src), {
+  std::set<Node*> seen;
+  Props* p = findProps(m->database, db, src, seen);
+  m->none.clear();
+  return p ? p : &m->none;
+})
+
+// The tree as the filer carries it: version, then each node as a tag (0: none, k: the k-th node
+// already read, one more than those: a new node followed by its fields, child count and children).
+static void wrNode(Filer* f, Node* n, std::map<Node*, unsigned>& seen) {
+  auto at = seen.find(n);
+  if (!n || at != seen.end()) return WR(UInt32, n ? at->second : 0);
+  unsigned tag = seen.size() + 1;
+  WR(UInt32, seen[n] = tag);
+  OdRxModelTreeBaseNode_outFields(n, f);
+  Nodes* cs = OdRxModelTreeBaseNode_getChildren(n);
+  WR(UInt32, cs->size());
+  for (Node* c : *cs) wrNode(f, c, seen);
+}
+static int rdNode(Impl* m, Filer* f, Nodes& nodes, std::set<Str>& storage, Node*& n) {
+  unsigned tag = RD(UInt32);
+  if (tag <= nodes.size()) return n = tag ? nodes[tag - 1] : nullptr, tag || nodes.empty() ? eOk : eInvalidInput;
+  if (tag != nodes.size() + 1 || !(n = createNode(m))) return eInvalidInput;
+  nodes.push_back(n);
+  int res = OdRxModelTreeBaseNode_inFields(n, f, &storage);
+  for (unsigned k = res ? 0 : RD(UInt32); k-- && !res;) {
+    Node* c;
+    if (!(res = rdNode(m, f, nodes, storage, c))) OdRxModelTreeBaseNode_addChild(n, &c);
+  }
+  return res;
+}
+void OdRxModelHierarchyTreeBaseImpl_serialize(Impl* m, Filer* f) {
+  std::map<Node*, unsigned> seen;
+  WR(Int32, kVersion);
+  wrNode(f, m->database, seen);
+}
+int OdRxModelHierarchyTreeBaseImpl_deserialize(Impl* m, Filer* f) {
+  if (RD(Int32) != kVersion) return eInvalidInput;
+  Nodes nodes;
+  std::set<Str> storage;
+  Node* root = nullptr;
+  int res = rdNode(m, f, nodes, storage, root);
+  if (res == eOk) release(m->database), m->database = addRef(root);
+  for (Node* n : nodes) release(n);
+  return res;
+}
+
+// Hierarchy trees: each works through its builder.
+Tree* OdRxModelHierarchyTreeBase_createObject() { return new Tree(nullptr); }
+Tree* new_OdRxModelHierarchyTreeBase__SWIG_0() { return new Tree(nullptr); }
+Tree* new_OdRxModelHierarchyTreeBase__SWIG_1(Impl* impl) { return new Tree(impl); }
+void delete_OdRxModelHierarchyTreeBase(Tree* t) { t->directors.clear(); release(t); }
+P OdRxModelHierarchyTreeBase_desc() { return &treeClass; }
+P OdRxModelHierarchyTreeBase_cast(RxObject* o) { return cast(o, &treeClass); }
+P OdRxModelHierarchyTreeBase_SWIGUpcast(P t) { return t; }
+C16* OdRxModelHierarchyTreeBase_getRealClassName(RxObject* o) { return out(o->cls->name); }
+void OdRxModelHierarchyTreeBase_director_connect(Tree* t, P d0, P d1, P d2, P d3, P d4, P d5, P d6, P d7, P d8, P d9,
+                                                 P d10, P d11, P d12, P d13) {
+  P d[] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13};
+  connect(t, d, 14);
+}
+#define TREE_VIRTUAL(R, M, SFX, S, PARAMS, ARGS, ...) VIRTUAL(OdRxModelHierarchyTreeBase, R, M, SFX, S, PARAMS, ARGS, __VA_ARGS__)
+TREE_VIRTUAL(P, queryX, , 0, (Tree* t, OdRxClass* c), (t, c), { return t->cls == c ? t : nullptr; })
+TREE_VIRTUAL(P, isA, , 1, (Tree* t), (t), { return (P)t->cls; })
+#define TREE_CREATE(K, PARAMS, ARGS) TREE_VIRTUAL(Node*, createDatabaseHierarchyTree, __SWIG_##K, K + 3, \
+  (Tree* t, UNPAREN PARAMS), (t, UNPAREN ARGS), { return OdRxModelHierarchyTreeBaseImpl_createDatabaseHierarchyTree__SWIG_##K(t->impl, UNPAREN ARGS); })
+CREATES(TREE_CREATE)
+TREE_VIRTUAL(Node*, getDatabaseNode, , 12, (Tree* t), (t), { return OdRxModelHierarchyTreeBaseImpl_getDatabaseNode(t->impl); })
+TREE_VIRTUAL(Props*, getNodeProperties, , 13, (Tree* t, uint64_t db, uint64_t src), (t, db, src),
+             { return OdRxModelHierarchyTreeBaseImpl_getNodeProperties(t->impl, db, src); })
+void OdRxModelHierarchyTreeBase_serialize(Tree* t, Filer* f) { OdRxModelHierarchyTreeBaseImpl_serialize(t->impl, f); }
+int OdRxModelHierarchyTreeBase_deserialize(Tree* t, Filer* f) { return OdRxModelHierarchyTreeBaseImpl_deserialize(t->impl, f); }
 }

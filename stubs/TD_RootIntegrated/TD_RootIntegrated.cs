@@ -10,7 +10,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 public enum LineWeight { }
 public enum UnitsValue { }
-public enum OdResult { }
+public enum OdResult { eOk, eInvalidInput }
 public enum OdCmEntityColor_ColorMethod { }
 public enum OdGe_OdGeKnotParameterization { }
 public enum OdGiDgLinetypeModifiers_WidthMode { }
