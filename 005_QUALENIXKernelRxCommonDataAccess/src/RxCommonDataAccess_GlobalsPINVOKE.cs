@@ -27,8 +27,10 @@ class RxCommonDataAccess_GlobalsPINVOKE {
     static ExceptionArgumentDelegate argumentDelegate = (m, p) => Set(new ArgumentException(m, p, Retrieve()));
     static ExceptionArgumentDelegate argumentNullDelegate = (m, p) => { Exception e = Retrieve(); Set(e != null ? new ArgumentNullException(m + " Inner Exception: " + e.Message, e) : new ArgumentNullException(p, m)); };
     static ExceptionArgumentDelegate argumentOutOfRangeDelegate = (m, p) => { Exception e = Retrieve(); Set(e != null ? new ArgumentOutOfRangeException(m + " Inner Exception: " + e.Message, e) : new ArgumentOutOfRangeException(p, m)); };
-    // kind 1: the native error is an OdError_InvalidRxPropertyVariantType, else a plain OdError; it replaces an earlier pending one.
-    static OdErrorDelegate odErrorDelegate = (p, kind) => { Retrieve(); Set(kind == 1 ? new OdError_InvalidRxPropertyVariantType(p, true) : new OdError(p, true)); };
+    // kind 1: the native error is an OdError_InvalidRxPropertyVariantType, 2 and 3 the caller's OdEdEmptyInput and OdEdOtherInput,
+    // else a plain OdError; it replaces an earlier pending one.
+    static OdErrorDelegate odErrorDelegate = (p, kind) => { Retrieve(); Set(kind == 1 ? new OdError_InvalidRxPropertyVariantType(p, true)
+      : kind == 2 ? new OdEdEmptyInput(p, false) : kind == 3 ? (OdError)new OdEdOtherInput(p, false) : new OdError(p, true)); };
 
     static void Set(Exception e) { SWIGPendingException.Set(e); }
     static Exception Retrieve() { return SWIGPendingException.Retrieve(); }

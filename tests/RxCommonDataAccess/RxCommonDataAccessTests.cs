@@ -113,6 +113,9 @@ public class RxCommonDataAccessTests {
   public void GlobalsThrowAndReportPlatform() {
     var e = Assert.Throws<ApplicationException>(() => RxCommonDataAccess_Globals.throw_native_exception_string("disk full ✗"));
     Assert.Equal("disk full ✗", e.Message);
+    var err = new QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput(new IntPtr(42), false);
+    var thrown = Assert.Throws<QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput>(() => RxCommonDataAccess_Globals.throw_native_OdError(err));
+    Assert.Equal(new IntPtr(42), QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput.getCPtr(thrown).Handle);
     Assert.Equal(uint.MaxValue, RxCommonDataAccess_Globals.UINT_MAX);
     Assert.Equal(IntPtr.Size, RxCommonDataAccess_Globals.OD_SIZEOF_PTR);
   }
