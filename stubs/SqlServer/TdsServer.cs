@@ -21,7 +21,7 @@ namespace SqlServer
         readonly TcpListener listener;
         readonly string databaseFile;
 
-        /// <summary>Listens on the loopback port given (0 = any free port, see Port) for batches run on databaseFile.</summary>
+        /// <summary>Listens on the loopback port given (0 = any free port, see ConnectionString) for batches run on databaseFile.</summary>
         public TdsServer(string databaseFile, int port)
         {
             this.databaseFile = databaseFile;
@@ -30,9 +30,7 @@ namespace SqlServer
             new Thread(Accept) { IsBackground = true }.Start();
         }
 
-        public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
-
-        public string ConnectionString => string.Format("Data Source={0},{1};User ID=sa;Password=sa", IPAddress.Loopback, Port);
+        public string ConnectionString => string.Format("Data Source={0},{1};User ID=sa;Password=sa", IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
 
         public void Dispose() => listener.Stop();
 
@@ -59,7 +57,7 @@ namespace SqlServer
                 using (SqliteConnection db = new SqliteConnection("Data Source=" + databaseFile))
                 {
                     db.Open();
-                    Execute(db, "ATTACH ':memory:' AS INFORMATION_SCHEMA; CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION, DATA_TYPE, IS_NULLABLE, CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION, NUMERIC_SCALE)");
+                    Execute(db, "ATTACH ':memory:' AS INFORMATION_SCHEMA; CREATE TABLE INFORMATION_SCHEMA.COLUMNS (TABLE_NAME, COLUMN_NAME, DATA_TYPE, IS_NULLABLE, CHARACTER_MAXIMUM_LENGTH, NUMERIC_PRECISION, NUMERIC_SCALE)");
                     byte type;
                     byte[] msg;
                     while ((msg = Receive(s, out type)) != null)
@@ -245,26 +243,25 @@ namespace SqlServer
         static void RefreshColumns(SqliteConnection db)
         {
             List<object[]> columns = new List<object[]>();
-            using (SqliteCommand cmd = new SqliteCommand("SELECT m.name, p.cid + 1, p.name, p.type, p.\"notnull\" FROM main.sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table' AND m.name NOT LIKE 'sqlite%'", db))
+            using (SqliteCommand cmd = new SqliteCommand("SELECT m.name, p.name, p.type, p.\"notnull\" FROM main.sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table' AND m.name NOT LIKE 'sqlite%'", db))
             using (SqliteDataReader r = cmd.ExecuteReader())
                 while (r.Read())
                 {
-                    columns.Add(new object[5]);
+                    columns.Add(new object[4]);
                     r.GetValues(columns[columns.Count - 1]);
                 }
             Execute(db, "DELETE FROM INFORMATION_SCHEMA.COLUMNS");
-            using (SqliteCommand ins = new SqliteCommand("INSERT INTO INFORMATION_SCHEMA.COLUMNS VALUES (@t, @c, @o, @d, @n, @l, @p, @s)", db))
+            using (SqliteCommand ins = new SqliteCommand("INSERT INTO INFORMATION_SCHEMA.COLUMNS VALUES (@t, @c, @d, @n, @l, @p, @s)", db))
                 foreach (object[] c in columns)
                 {
-                    Match m = SqlType.Match(Convert.ToString(c[3]));
+                    Match m = SqlType.Match(Convert.ToString(c[2]));
                     string type = m.Groups[1].Value.ToLowerInvariant(), size = m.Groups[2].Value.ToLowerInvariant();
                     bool chars = type.EndsWith("char") || type.EndsWith("binary"), exact = type == "decimal" || type == "numeric";
                     ins.Parameters.Clear();
                     ins.Parameters.AddWithValue("@t", c[0]);
-                    ins.Parameters.AddWithValue("@o", c[1]);
-                    ins.Parameters.AddWithValue("@c", c[2]);
+                    ins.Parameters.AddWithValue("@c", c[1]);
                     ins.Parameters.AddWithValue("@d", type);
-                    ins.Parameters.AddWithValue("@n", Convert.ToInt64(c[4]) == 0 ? "YES" : "NO");
+                    ins.Parameters.AddWithValue("@n", Convert.ToInt64(c[3]) == 0 ? "YES" : "NO");
                     int length = size == "" ? (exact ? 18 : 1) : size == "max" ? -1 : int.Parse(size);
                     ins.Parameters.AddWithValue("@l", chars ? (object)length : DBNull.Value);
                     ins.Parameters.AddWithValue("@p", exact ? (object)length : DBNull.Value);

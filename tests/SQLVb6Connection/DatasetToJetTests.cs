@@ -11,12 +11,6 @@ namespace Tests.SQLVb6Connection
 {
     public class DatasetToJetTests : IDisposable
     {
-        static readonly Dictionary<Type, ADOX.DataTypeEnum> JetTypes = new Dictionary<Type, ADOX.DataTypeEnum>
-        {
-            { typeof(int), ADOX.DataTypeEnum.adInteger }, { typeof(double), ADOX.DataTypeEnum.adDouble },
-            { typeof(DateTime), ADOX.DataTypeEnum.adDate }, { typeof(string), ADOX.DataTypeEnum.adVarWChar },
-            { typeof(Guid), ADOX.DataTypeEnum.adGUID }, { typeof(byte[]), ADOX.DataTypeEnum.adBinary },
-        };
         readonly string dir = Path.Combine(Path.GetTempPath(), "jet-" + Guid.NewGuid().ToString("N"));
         string Xml => Path.Combine(dir, "in.xml");
         string Jet => Path.Combine(dir, "data.mdb");
@@ -25,24 +19,17 @@ namespace Tests.SQLVb6Connection
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        // Writes the set as XML and gives the Jet file the empty tables named, as the schema step leaves them.
-        void Prepare(DataSet ds, params string[] jetTables)
+        // Writes the set as XML and builds the Jet file's tables from it, their types declared by the server's database.
+        void Schema(DataSet ds, string serverTables)
         {
+            string server = Path.Combine(dir, "server.db");
+            Sql(server, serverTables);
             ds.WriteXml(Xml, XmlWriteMode.WriteSchema);
-            string connStr = "Data Source=\"" + Jet + "\";Provider=\"Microsoft.Jet.OLEDB.4.0\";User ID=Admin;";
-            var catalog = new ADOX.Catalog();
-            catalog.Create(connStr);
-            var cn = new ADODB.Connection();
-            cn.Open(connStr, "Admin", "", -1);
-            catalog.ActiveConnection = cn;
-            foreach (string name in jetTables)
+            using (var tds = new SqlServer.TdsServer(server, 0))
             {
-                var table = new ADOX.Table { Name = name };
-                foreach (DataColumn c in ds.Tables[name].Columns)
-                    table.Columns.Append(new ADOX.Column { Name = c.ColumnName, Attributes = ADOX.ColumnAttributesEnum.adColNullable }, JetTypes[c.DataType], 0);
-                catalog.Tables.Append(table);
+                SylelinConnection.ConnectionString = tds.ConnectionString;
+                DatasetToJet.CopyDatasetSchemaToJetDB(Xml, Jet);
             }
-            cn.Close();
         }
 
         // Runs SQL on a SQLite file (the server's database or the Jet stand-in's file) and returns what it reads.
@@ -56,9 +43,6 @@ namespace Tests.SQLVb6Connection
         [Fact]
         public void SchemaStepReplacesTheJetFileWithTypesFromFixedNamesAndServerColumnsThenDataFillsIt()
         {
-            string server = Path.Combine(dir, "server.db");
-            Sql(server, "CREATE TABLE T (name nvarchar(100) NOT NULL, note [nvarchar(max)], long nvarchar(300), amount decimal(10,3), n int, d datetime, " +
-                "g uniqueidentifier, row_state nvarchar(9), szelveny int, vezetekpont nvarchar(9), _path int); CREATE TABLE U (name int)");
             var ds = new DataSet();
             DataTable t = ds.Tables.Add("T");
             object[] row = { "a", "b", "c", 1.5, 7, new DateTime(2024, 1, 2, 3, 4, 5), Guid.NewGuid(), 1, 2.5, 3, "p", "e" };
@@ -66,17 +50,10 @@ namespace Tests.SQLVb6Connection
             for (int i = 0; i < row.Length; i++)
                 t.Columns.Add(names[i], row[i].GetType());
             t.Rows.Add(row);
-            // An older Jet file with another table, which the schema step replaces.
-            var old = new DataSet();
-            old.Tables.Add("OLD").Columns.Add("x", typeof(int));
-            Prepare(old, "OLD");
-            ds.WriteXml(Xml, XmlWriteMode.WriteSchema);
-
-            using (var tds = new SqlServer.TdsServer(server, 0))
-            {
-                SylelinConnection.ConnectionString = tds.ConnectionString;
-                DatasetToJet.CopyDatasetSchemaToJetDB(Xml, Jet);
-            }
+            // An older Jet file, which the schema step replaces.
+            File.WriteAllText(Jet, "old");
+            Schema(ds, "CREATE TABLE T (name nvarchar(100) NOT NULL, note [nvarchar(max)], long nvarchar(300), amount decimal(10,3), n int, d datetime, " +
+                "g uniqueidentifier, row_state nvarchar(9), szelveny int, vezetekpont nvarchar(9), _path int); CREATE TABLE U (name int)");
             Assert.Equal("CREATE TABLE T (name VARCHAR(100) NOT NULL, note LONGTEXT, long LONGTEXT, amount DOUBLE, n INT, d DATETIME, g GUID, " +
                 "row_state INT, szelveny DOUBLE, vezetekpont INT, _path LONGTEXT, extra VARCHAR(255) NOT NULL)",
                 string.Join("; ", Sql(Jet, "SELECT sql FROM sqlite_master").Rows.Cast<DataRow>().Select(r => r[0])).Replace("\"", ""));
@@ -99,7 +76,7 @@ namespace Tests.SQLVb6Connection
             points.Columns.Add("szelveny", typeof(double));
             points.Columns.Add("shape", typeof(byte[]));
             points.Rows.Add(125.5, new byte[] { 1, 2, 3 });
-            Prepare(ds, "TRACKS_mod", "POINTS");
+            Schema(ds, "CREATE TABLE TRACKS_mod (id int, name nvarchar(50), start datetime, guid uniqueidentifier); CREATE TABLE POINTS (szelveny float, shape varbinary(9))");
 
             var messages = new List<string>();
             SqlVb6ConnectionOnMessage handler = messages.Add;
@@ -126,8 +103,9 @@ namespace Tests.SQLVb6Connection
         {
             var ds = new DataSet();
             ds.Tables.Add("TRACKS").Columns.Add("id", typeof(int));
+            Schema(ds, "CREATE TABLE TRACKS (id int)");
             ds.Tables.Add("POINTS").Columns.Add("id", typeof(int));
-            Prepare(ds, "TRACKS");
+            ds.WriteXml(Xml, XmlWriteMode.WriteSchema);
             Assert.ThrowsAny<Exception>(() => DatasetToJet.CopyDataToJetDB(Xml, Jet));
         }
 

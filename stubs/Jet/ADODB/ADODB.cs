@@ -1,7 +1,10 @@
 // Stands in for the ADODB COM library (ActiveX Data Objects) over the Jet provider: a connection to
 // a Jet file kept by JetFile, and a text command run with '?' parameters.
+using System.Runtime.CompilerServices;
 using JetStandIn;
 using Mono.Data.Sqlite;
+
+[assembly: InternalsVisibleTo("ADOX")]
 
 namespace ADODB
 {
@@ -11,11 +14,9 @@ namespace ADODB
     {
         internal SqliteConnection Store;
 
-        public string ConnectionString { get; set; }
-
         public void Open(string ConnectionString, string UserID, string Password, int Options)
         {
-            Store = JetFile.Open(this.ConnectionString = ConnectionString);
+            Store = JetFile.Open(ConnectionString);
         }
 
         public void Close()

@@ -22,12 +22,12 @@ namespace ADOX
 
     public interface _Catalog
     {
-        object ActiveConnection { get; set; }
+        object ActiveConnection { get; }
     }
 
     public interface _Table
     {
-        Catalog ParentCatalog { get; set; }
+        Catalog ParentCatalog { get; }
     }
 
     public class Catalog : _Catalog
@@ -48,8 +48,7 @@ namespace ADOX
 
         internal void Execute(string sql)
         {
-            using (var cn = JetFile.Open(((ADODB.Connection)ActiveConnection).ConnectionString))
-            using (var cmd = new SqliteCommand(sql, cn))
+            using (var cmd = new SqliteCommand(sql, ((ADODB.Connection)ActiveConnection).Store))
                 cmd.ExecuteNonQuery();
         }
 
