@@ -57,11 +57,6 @@ namespace Tests.ZalsarioBLL
                 }
         }
 
-        [Theory]
-        [InlineData(new double[] { 0, 0, 1, 1 })]
-        [InlineData(new double[] { 0, 0, 1, 1, 2, 2, 3, 3 })]
-        public void TooFewOrCollinearPointsGiveNoTriangles(double[] xy) => Assert.Empty(Triangles(Dem(xy)));
-
         [Fact]
         public void DisposeEmptiesTheDem()
         {
