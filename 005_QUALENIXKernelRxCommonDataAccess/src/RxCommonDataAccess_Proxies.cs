@@ -214,49 +214,41 @@ public class OdGiMaterialTraits_ModeArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiMaterialTraits_ModeArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiMaterialTraits_ModeArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiMaterialTraits_IlluminationModelArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiMaterialTraits_IlluminationModelArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiMaterialTraits_IlluminationModelArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiVisualStyle_TypeArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiVisualStyle_TypeArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiVisualStyle_TypeArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiVisualStyleProperties_FaceColorModeArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiVisualStyleProperties_FaceColorModeArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiVisualStyleProperties_FaceColorModeArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiVisualStyleProperties_EdgeModelArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiVisualStyleProperties_EdgeModelArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiVisualStyleProperties_EdgeModelArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiFaceStyle_FaceColorModeArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiFaceStyle_FaceColorModeArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiFaceStyle_FaceColorModeArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiEdgeStyle_EdgeModelArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiEdgeStyle_EdgeModelArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiEdgeStyle_EdgeModelArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class OdGiToneOperatorParameters_ExteriorDaylightModeArray {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public OdGiToneOperatorParameters_ExteriorDaylightModeArray(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(OdGiToneOperatorParameters_ExteriorDaylightModeArray obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class std_set_OdString {
   private HandleRef swigCPtr;
@@ -298,15 +290,12 @@ public class OdRxModelTreeBaseNodePtrArray {
 }
 public class OdRxModelTreeBaseNodeImpl {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  public OdRxModelTreeBaseNodeImpl(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
   public static HandleRef getCPtr(OdRxModelTreeBaseNodeImpl obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 public class TypeFactory {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public TypeFactory(IntPtr cPtr, bool cMemoryOwn) { swigCMemOwn = cMemoryOwn; swigCPtr = new HandleRef(this, cPtr); }
-  public static HandleRef getCPtr(TypeFactory obj) { return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; }
 }
 
 }

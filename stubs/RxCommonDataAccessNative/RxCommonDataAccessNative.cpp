@@ -107,7 +107,7 @@ static Var* putArr(Var* v, int k, P x) {
 }
 static P takeArr(Var* v, int k) { return take<P>(v, k | kArray); }
 
-struct TypeFactory { int kind; };
+struct TypeFactory {};
 static TypeFactory factories[62];
 
 // Kinds with an array setter, then those without: X(Name, kind code, C type, constructor no., Assign no.)
@@ -212,13 +212,10 @@ struct FontInfo { Str familyName; int pointSize, weight; Bool italic; };
 
 // Hierarchy tree: reference-counted objects, since managed code owns a reference to every one it is
 // handed. A director keeps the callbacks of a managed subclass: an entry calls the callback of its
-// slot where one is connected, else (and from inside that callback) the stand-in's own behaviour.
+// slot where one is connected, else the stand-in's own behaviour.
 struct OdRxClass { const char* name; };
 static OdRxClass nodeClass{"OdRxModelTreeBaseNode"}, treeClass{"OdRxModelHierarchyTreeBase"};
-struct Director {
-  std::vector<P> directors;
-  int busy = -1;
-};
+struct Director { std::vector<P> directors; };
 struct RxObject : Director {
   const OdRxClass* cls;
   int refs = 1;
@@ -267,12 +264,10 @@ template <class T> static T pop(Filer* f) {
 
 static void connect(Director* o, P* f, int n) { o->directors.assign(f, f + n); }
 static P cast(RxObject* o, const OdRxClass* c) { return o && o->cls == c ? addRef(o) : nullptr; }
-template <class F> static F managed(Director* o, int s) { return s < (int)o->directors.size() && o->busy != s ? (F)o->directors[s] : nullptr; }
+template <class F> static F managed(Director* o, int s) { return s < (int)o->directors.size() ? (F)o->directors[s] : nullptr; }
 template <class R, class O, class... A, class... B> static R call(int s, R (*base)(O*, A...), O* o, B... b) {
   auto f = managed<R (*)(A...)>(o, s);
   if (!f) return base(o, b...);
-  struct Restore { O* o; int was; ~Restore() { o->busy = was; } } restore{o, o->busy};
-  o->busy = s;
   if constexpr (std::is_same<R, Node*>::value) return addRef(f(b...));  // the caller's reference
   else return f(b...);
 }
@@ -336,9 +331,7 @@ int OdRxPropertyVariant_varType(Var* v) { return v->t; }
 int OdRxPropertyVariant_type(Var* v) { return v->t; }
 Bool OdRxPropertyVariant_isArray(Var* v) { return (v->t & kArray) != 0; }
 P OdRxPropertyVariant_typeFactory(int k) {
-  if (k < 0 || k >= 62 || k == 9) return nullptr;
-  factories[k].kind = k;
-  return &factories[k];
+  return k < 0 || k >= 62 || k == 9 ? nullptr : &factories[k];
 }
 Var* OdRxPropertyVariant_setAnsiString(Var* v, const C16* x) { return put(v, 8, x); }
 const C16* OdRxPropertyVariant_getAnsiString(Var* v) { return take<const C16*>(v, 8); }
@@ -568,18 +561,17 @@ static Node* build(Impl* m, P db) {
   __SWIG_##K, K, (Impl* m, UNPAREN PARAMS), (m, UNPAREN ARGS), { return build(m, db); })
 CREATES(IMPL_CREATE)
 VIRTUAL(OdRxModelHierarchyTreeBaseImpl, Node*, getDatabaseNode, , 9, (Impl* m), (m), { return addRef(m->database); })
-static Props* findProps(Node* n, uint64_t db, uint64_t src, std::set<Node*>& seen) {
-  if (!n || !seen.insert(n).second) return nullptr;
+static Props* findProps(Node* n, uint64_t db, uint64_t src) {
+  if (!n) return nullptr;
   if (OdRxModelTreeBaseNode_getUniqueDBID(n) == db && OdRxModelTreeBaseNode_getUniqueSourceID(n) == src)
     return OdRxModelTreeBaseNode_getProperties(n);
   for (Node* c : *OdRxModelTreeBaseNode_getChildren(n))
-    if (Props* p = findProps(c, db, src, seen)) return p;
+    if (Props* p = findProps(c, db, src)) return p;
   return nullptr;
 }
 VIRTUAL(OdRxModelHierarchyTreeBaseImpl, Props*, getNodeProperties, , 10, (Impl* m, uint64_t db, uint64_t src),
         (m, db, src), {
-  std::set<Node*> seen;
-  Props* p = findProps(m->database, db, src, seen);
+  Props* p = findProps(m->database, db, src);
   m->none.clear();
   return p ? p : &m->none;
 })
