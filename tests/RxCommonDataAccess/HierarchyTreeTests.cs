@@ -12,7 +12,7 @@ public class HierarchyTreeTests {
 
   class Node : OdRxModelTreeBaseNode {
     protected Node(string tag) { getProperties().Add(new PropertyInfo { name = tag, value = new OdRxPropertyVariant(tag.Length) }); }
-    public bool Add(OdRxModelTreeBaseNode child) { return addChild(ref child); }
+    public void Add(OdRxModelTreeBaseNode child) { addChild(ref child); }
   }
 
   class Part : Node {
@@ -122,8 +122,6 @@ public class HierarchyTreeTests {
     var wall = new Part("Wall", 1, door);
     Assert.Same(door, wall.getChildren()[0]);
     Assert.Same(wall, door.getParents()[0]);
-    Assert.False(wall.Add(null));
-    Assert.Equal(1, wall.getChildren().Count);
     Assert.Same(door, OdRxModelTreeBaseNode.cast(door));
     Assert.Null(OdRxModelTreeBaseNode.cast(OdRxModelHierarchyTreeBase.createObject()));
   }

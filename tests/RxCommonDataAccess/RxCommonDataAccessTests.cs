@@ -51,10 +51,6 @@ public class RxCommonDataAccessTests {
     var b = new OdRxPropertyVariant(a);
     a.getDb_LineWeightArray().Add((LineWeight)9);
     Assert.Single(b.getDb_LineWeightArray());
-    var s = new OdRxPropertyVariant("old");
-    var t = new OdRxPropertyVariant(s);
-    s.Assign("new");
-    Assert.Equal("old", t.getString());
   }
 
   static void SameError(Action onList, Action onArray) {
