@@ -17,7 +17,7 @@ namespace Tests.DCCore
             c.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
 
         static void Click(Control upDown, bool upper) =>
-            On(upDown, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, upper ? 0 : upDown.Height - 1, 0));
+            On(upDown, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, upper ? 0 : upDown.Height - 1, 0));
 
         [Fact]
         public void XyzClampsStepsAppliesAndCancelsOnEscape()

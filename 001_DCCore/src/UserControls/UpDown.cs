@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace DC_Core.UserControls
 {
     /// <summary>
-    /// Step buttons in one control: a click on the upper half raises ClickUp, on the lower half
-    /// ClickDown.
+    /// Step buttons in one control: a press on the upper half raises ClickUp, on the lower half
+    /// ClickDown, once per press (quick presses too, which arrive as double clicks).
     /// </summary>
     public class UpDown : UserControl
     {
@@ -25,9 +25,9 @@ namespace DC_Core.UserControls
             e.Graphics.DrawImage(imageDown, 0, Height / 2, Width, Height - Height / 2);
         }
 
-        protected override void OnMouseClick(MouseEventArgs e)
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseClick(e);
+            base.OnMouseDown(e);
             if (e.Y < Height / 2)
                 ClickUp?.Invoke(this);
             else
