@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -40,6 +41,12 @@ namespace Tests.DCCore
             Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
             Assert.Equal(new[] { 9.5, 2, -1 }, applied);
             dialog.Dispose();
+            // A field built disabled takes its step buttons with it, so presses cannot change it.
+            using (var locked = new XYZ("t", true, false, true, 1m, 2m, 3m))
+            {
+                Assert.True(locked.Controls["ucUpDownX"].Enabled);
+                Assert.False(locked.Controls["ucUpDownY"].Enabled);
+            }
         }
 
         [Fact]
@@ -123,6 +130,12 @@ namespace Tests.DCCore
             Assert.True(red(150, 100));
             Assert.False(red(150, 60));
             Assert.True(red(200, 20));
+            // 256 bins need 512 px of 2 px bars: the drawing is narrowed, so the last bin's bar stays in sight.
+            var bins = new int[256];
+            bins[255] = 1;
+            histogram.CreateHistogram(bins, Color.Red);
+            image = (Bitmap)((PictureBox)histogram.Controls[0]).Image;
+            Assert.Contains(Enumerable.Range(150, 63), x => red(x, 50));
         }
     }
 }

@@ -92,10 +92,10 @@ namespace DC_Core.Dialogs
             layoutControls(btnApplyVisible);
 
             // Set after fillControls, so a disabled field still shows its start value and is still
-            // reported by the properties and by Apply.
-            numX.Enabled = x_enable;
-            numY.Enabled = y_enable;
-            numZ.Enabled = z_enable;
+            // reported by the properties and by Apply; its step buttons are disabled with it.
+            numX.Enabled = ucUpDownX.Enabled = x_enable;
+            numY.Enabled = ucUpDownY.Enabled = y_enable;
+            numZ.Enabled = ucUpDownZ.Enabled = z_enable;
         }
 
         private void fillControls(string formCaption, decimal x, decimal y, decimal z, decimal x_min, decimal x_max, decimal y_min, decimal y_max, decimal z_min, decimal z_max, 

@@ -39,10 +39,12 @@ namespace DC_Core.UserControls
             int lineThicness = 2;
             int nBins = dataArray.Length;
             // Widths below the line thickness are raised. At 213 px with 256 bins this gives 193 /
-            // 256 = 0, so bars are 2 px wide.
+            // 256 = 0, so bars are 2 px wide, and the drawing is narrowed to fit 193 px.
             int barWidth = (bitmap.Width - 2 * padding) / nBins;
             if (barWidth < lineThicness)
                 barWidth = lineThicness;
+            if (barWidth * nBins > bitmap.Width - 2 * padding)
+                graphics.ScaleTransform((bitmap.Width - 2 * padding) / (float) (barWidth * nBins), 1);
 
             int startHeight = 0;
             int height = bitmap.Height;
@@ -75,10 +77,16 @@ namespace DC_Core.UserControls
                     graphics.FillRectangle(solidBrush, barWidth*startWidth, yStart - i * multiplier, barWidth, i * multiplier);
             }
 
+            Image previous = PictureBox.Image;
             PictureBox.Image = bitmap;
+            if (previous != null)
+                previous.Dispose();
 
             graphics.Flush();
             graphics.Dispose();
+            pen1.Dispose();
+            solidBrush.Dispose();
+            font.Dispose();
 
             sw.Stop();
         }
