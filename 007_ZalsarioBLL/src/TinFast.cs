@@ -39,15 +39,14 @@ namespace Zalsario.BLL
                 yArray[i] = dem_data.colVertices[i].Y;
             }
 
-            // BuildTin is called inside try so that a failure in the native call falls through to
-            // the save dialog instead of ending construction; the wrapper is still created.
+            // BuildTin is called inside try so that a failure in the native call first offers the
+            // save dialog; the failure is then rethrown, so no wrapper is made on a zero handle.
             try
             {
                 _TinP = BuildTin(numberOfVertices, xArray, yArray);
             }
             catch
             {
-                // After a failure the handle is zero, and the later native calls still receive it.
                 _TinP = new IntPtr();
                 System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
                 saveFileDialog.Title = "FastTin Error detected. Save current point set to file for debugging - MARS";
@@ -67,6 +66,7 @@ namespace Zalsario.BLL
                     }
                     bw.Close();
                 }
+                throw;
             }
         }
 
