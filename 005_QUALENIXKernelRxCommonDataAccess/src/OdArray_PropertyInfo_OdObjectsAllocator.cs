@@ -249,9 +249,8 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
     }
 
     public OdArray_PropertyInfo_OdObjectsAllocator GetRange(int index, int count) {
-      // The result wrapper is created with ownership false, so disposing it does not free the
-      // native range.
-      OdArray_PropertyInfo_OdObjectsAllocator ret = new OdArray_PropertyInfo_OdObjectsAllocator(RxCommonDataAccess_GlobalsPINVOKE.OdArray_PropertyInfo_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+      // The result wrapper owns the new native range, so disposing it frees that range.
+      OdArray_PropertyInfo_OdObjectsAllocator ret = new OdArray_PropertyInfo_OdObjectsAllocator(RxCommonDataAccess_GlobalsPINVOKE.OdArray_PropertyInfo_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
       if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -277,9 +276,8 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
     }
 
     public static OdArray_PropertyInfo_OdObjectsAllocator Repeat(PropertyInfo value, int count) {
-      // The result wrapper is created with ownership false, so disposing it does not free the
-      // native array.
-      OdArray_PropertyInfo_OdObjectsAllocator ret = new OdArray_PropertyInfo_OdObjectsAllocator(RxCommonDataAccess_GlobalsPINVOKE.OdArray_PropertyInfo_OdObjectsAllocator_Repeat(PropertyInfo.getCPtr(value), count), false);
+      // The result wrapper owns the new native array, so disposing it frees that array.
+      OdArray_PropertyInfo_OdObjectsAllocator ret = new OdArray_PropertyInfo_OdObjectsAllocator(RxCommonDataAccess_GlobalsPINVOKE.OdArray_PropertyInfo_OdObjectsAllocator_Repeat(PropertyInfo.getCPtr(value), count), true);
       if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

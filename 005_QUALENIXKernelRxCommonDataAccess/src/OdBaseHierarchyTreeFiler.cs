@@ -263,7 +263,7 @@ public class OdBaseHierarchyTreeFiler : IDisposable {
   }
 
   public virtual void wrGeVector2d(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d value) {
-    RxCommonDataAccess_GlobalsPINVOKE.OdBaseHierarchyTreeFiler_wrGeVector2d(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(value).Handle);
+    RxCommonDataAccess_GlobalsPINVOKE.OdBaseHierarchyTreeFiler_wrGeVector2d(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(value));
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -852,7 +852,7 @@ public class OdBaseHierarchyTreeFiler : IDisposable {
     // Native failures inside an override are caught here and never escape the callback as managed
     // exceptions.
     try {
-      wrGeVector2d(new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d(value, true));
+      wrGeVector2d(new QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d(value, false));
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       RxCommonDataAccess_Globals.throw_native_OdError(e);

@@ -348,9 +348,9 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
 		}
 
 		public OdDb_UnitsValueArray GetRange(int index, int count) {
-			// The returned wrapper is created with cMemoryOwn false, so disposing it only clears
-			// its handle and does not delete the native array.
-			OdDb_UnitsValueArray ret = new OdDb_UnitsValueArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_UnitsValueArray_GetRange(swigCPtr, index, count), false);
+			// The returned wrapper is created with cMemoryOwn true, so disposing it deletes the new
+			// native array.
+			OdDb_UnitsValueArray ret = new OdDb_UnitsValueArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_UnitsValueArray_GetRange(swigCPtr, index, count), true);
 			if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
@@ -376,8 +376,8 @@ namespace QUALENIX.Kernel.RxCommonDataAccess {
 		}
 
 		public static OdDb_UnitsValueArray Repeat(QUALENIX.Kernel.TD_RootIntegrated.UnitsValue value, int count) {
-			// As with GetRange, the result does not own its native array.
-			OdDb_UnitsValueArray ret = new OdDb_UnitsValueArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_UnitsValueArray_Repeat((int)value, count), false);
+			// As with GetRange, the result owns its native array.
+			OdDb_UnitsValueArray ret = new OdDb_UnitsValueArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_UnitsValueArray_Repeat((int)value, count), true);
 			if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}

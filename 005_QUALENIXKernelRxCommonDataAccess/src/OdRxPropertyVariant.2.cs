@@ -176,9 +176,7 @@ public partial class OdRxPropertyVariant : IDisposable {
   }
 
   public OdRxPropertyVariant Assign(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d val) {
-    // Unlike the other geometry overloads, this one passes the raw handle rather than the handle
-    // reference.
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_Assign__SWIG_14(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_Assign__SWIG_14(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

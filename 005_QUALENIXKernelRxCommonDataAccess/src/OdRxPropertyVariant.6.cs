@@ -480,12 +480,8 @@ public partial class OdRxPropertyVariant : IDisposable {
     return ret;
   }
 
-  /// <summary>
-  /// Unlike the neighbouring setters, this one passes the raw Handle taken from the HandleRef
-  /// instead of the HandleRef itself.
-  /// </summary>
   public OdRxPropertyVariant setGeVector2d(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setGeVector2d(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setGeVector2d(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -384,21 +384,20 @@ public partial class OdRxPropertyVariant : global::System.IDisposable {
   }
 
   /// <summary>
-  /// The array setters pass getCPtr(val).Handle, a bare IntPtr, instead of the HandleRef the object
-  /// setters pass. A bare IntPtr does not keep val reachable during the call, so the caller must
-  /// hold a live reference to val until this method returns.
+  /// The array setters pass the HandleRef from getCPtr(val), as the object setters do, so val stays
+  /// reachable until the native call returns.
   /// </summary>
   public OdRxPropertyVariant setStringArray(QUALENIX.Kernel.TD_RootIntegrated.OdStringArray val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setStringArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdStringArray.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setStringArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdStringArray.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
-  /// Bool array, passed as a bare handle. The caller must keep val alive across the call.
+  /// Bool array, passed by its HandleRef like setStringArray.
   /// </summary>
   public OdRxPropertyVariant setBoolArray(QUALENIX.Kernel.TD_RootIntegrated.OdBoolArray val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setBoolArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdBoolArray.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setBoolArray(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdBoolArray.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -408,26 +407,26 @@ public partial class OdRxPropertyVariant : global::System.IDisposable {
   /// fixed by which setter is chosen.
   /// </summary>
   public OdRxPropertyVariant setInt8Array(QUALENIX.Kernel.TD_RootIntegrated.OdInt8Array val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setInt8Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdInt8Array.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setInt8Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdInt8Array.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
-  /// Unsigned 8-bit array. The same bare-handle rule as setStringArray applies.
+  /// Unsigned 8-bit array. The same HandleRef passing as setStringArray applies.
   /// </summary>
   public OdRxPropertyVariant setUInt8Array(QUALENIX.Kernel.TD_RootIntegrated.OdUInt8Array val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setUInt8Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdUInt8Array.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setUInt8Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdUInt8Array.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
-  /// 16-bit integer array. The same bare-handle and pending-exception rules apply as for the other
-  /// array setters.
+  /// 16-bit integer array. The same HandleRef passing and pending-exception rules apply as for the
+  /// other array setters.
   /// </summary>
   public OdRxPropertyVariant setInt16Array(QUALENIX.Kernel.TD_RootIntegrated.OdInt16Array val) {
-    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setInt16Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdInt16Array.getCPtr(val).Handle), false);
+    OdRxPropertyVariant ret = new OdRxPropertyVariant(RxCommonDataAccess_GlobalsPINVOKE.OdRxPropertyVariant_setInt16Array(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdInt16Array.getCPtr(val)), false);
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

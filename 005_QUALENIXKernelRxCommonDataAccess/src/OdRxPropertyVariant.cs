@@ -190,7 +190,7 @@ public partial class OdRxPropertyVariant : IDisposable {
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public OdRxPropertyVariant(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d val) : this(RxCommonDataAccess_GlobalsPINVOKE.new_OdRxPropertyVariant__SWIG_15(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val).Handle), true) {
+  public OdRxPropertyVariant(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d val) : this(RxCommonDataAccess_GlobalsPINVOKE.new_OdRxPropertyVariant__SWIG_15(QUALENIX.Kernel.TD_RootIntegrated.OdGeVector2d.getCPtr(val)), true) {
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -466,9 +466,9 @@ public class OdDb_LineWeightArray : global::System.IDisposable, global::System.C
       //! </param>
 
       public OdDb_LineWeightArray GetRange(int index, int count) {
-        // The returned wrapper is built with ownership false, so disposing or finalizing it never
-        // deletes the native array behind it.
-        OdDb_LineWeightArray ret = new OdDb_LineWeightArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_LineWeightArray_GetRange(swigCPtr, index, count), false);
+        // The returned wrapper is built with ownership true, so disposing or finalizing it
+        // deletes the new native array behind it.
+        OdDb_LineWeightArray ret = new OdDb_LineWeightArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_LineWeightArray_GetRange(swigCPtr, index, count), true);
         if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -563,9 +563,8 @@ public class OdDb_LineWeightArray : global::System.IDisposable, global::System.C
       //! </param>
 
       public static OdDb_LineWeightArray Repeat(QUALENIX.Kernel.TD_RootIntegrated.LineWeight value, int count) {
-        // As with GetRange, the result wrapper does not own its native array and its Dispose will
-        // not delete it.
-        OdDb_LineWeightArray ret = new OdDb_LineWeightArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_LineWeightArray_Repeat((int)value, count), false);
+        // As with GetRange, the result wrapper owns its native array and its Dispose deletes it.
+        OdDb_LineWeightArray ret = new OdDb_LineWeightArray(RxCommonDataAccess_GlobalsPINVOKE.OdDb_LineWeightArray_Repeat((int)value, count), true);
         if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
