@@ -637,17 +637,19 @@ namespace Cube2Equirect
                         xsize = src.Width;
                         ysize = src.Height;
 
-					    // A face with a wrong size is skipped, leaving its panorama region
-					    // unwritten. The run still reports success.
+					    // A face with a wrong size ends the conversion: nothing is saved and Rv
+					    // stays false.
 					    if (xsize != ysize)
                         {
                             if (_consoleEnabled) Console.WriteLine("ERROR: not a square image");
                             _message.AppendLine("ERROR: not a square image");
+                            return;
                         }
 					    else if (xsize != _pxInSize+1 || ysize != _pxInSize+1)
 					    {
                            if (_consoleEnabled) Console.WriteLine("ERROR: the image size is different from the first image size");
                             _message.AppendLine("ERROR: the image size is different from the first image size");
+                            return;
                         }
 					    else
 					    {
@@ -688,6 +690,7 @@ namespace Cube2Equirect
                             }
 
                             src.UnlockBits(bitmap_dataSour);
+                            src.Dispose();
                             src = null;
 
                         }
@@ -767,6 +770,7 @@ namespace Cube2Equirect
             }
 
             // release the image, no longer needed
+            dst.Dispose();
             dst = null;
             _message.AppendLine("Ready");
             _rv = true;

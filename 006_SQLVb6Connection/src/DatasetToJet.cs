@@ -67,19 +67,25 @@ namespace SQLVb6Connection
 
             start = System.DateTime.Now;
 
-            foreach (System.Data.DataTable tableToMove in ds.Tables)
+            try
             {
-                // Message format is "60#59#text", split on '#' by the receiver.
-                if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "MDB ft. (" + tableToMove.TableName + ")"));
-                DateTime tabstart = System.DateTime.Now;
-                ADOX.Table adoxTab;
+                foreach (System.Data.DataTable tableToMove in ds.Tables)
+                {
+                    // Message format is "60#59#text", split on '#' by the receiver.
+                    if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "MDB ft. (" + tableToMove.TableName + ")"));
+                    DateTime tabstart = System.DateTime.Now;
+                    ADOX.Table adoxTab;
 
-                // Indexing the catalog throws when the XML holds a table that the Jet file lacks.
-                adoxTab = catalog.Tables[tableToMove.TableName];
-                MoveData(adoxTab, tableToMove);
+                    // Indexing the catalog throws when the XML holds a table that the Jet file lacks.
+                    adoxTab = catalog.Tables[tableToMove.TableName];
+                    MoveData(adoxTab, tableToMove);
+                }
             }
-            ds.Dispose();
-            cn.Close();
+            finally
+            {
+                ds.Dispose();
+                cn.Close();
+            }
         }
 
         /// <summary>
@@ -118,28 +124,34 @@ namespace SQLVb6Connection
 
             start = System.DateTime.Now;
 
-            foreach (System.Data.DataTable tableToMove in ds.Tables)
+            try
             {
-                if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "Cp. sch. (" + tableToMove.TableName + ")"));
-                DateTime tabstart = System.DateTime.Now;
-                ADOX.Table adoxTab;
-
-                // A freshly created file holds no user tables, so this delete is expected to fail
-                // and the error is swallowed.
-                try
+                foreach (System.Data.DataTable tableToMove in ds.Tables)
                 {
-                    catalog.Tables.Delete(tableToMove.TableName);
-                }
-                catch
-                {
-                }
+                    if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "Cp. sch. (" + tableToMove.TableName + ")"));
+                    DateTime tabstart = System.DateTime.Now;
+                    ADOX.Table adoxTab;
 
-                adoxTab = CopyDataTable(tableToMove, catalog);
+                    // A freshly created file holds no user tables, so this delete is expected to fail
+                    // and the error is swallowed.
+                    try
+                    {
+                        catalog.Tables.Delete(tableToMove.TableName);
+                    }
+                    catch
+                    {
+                    }
 
-                catalog.Tables.Append(adoxTab);
+                    adoxTab = CopyDataTable(tableToMove, catalog);
+
+                    catalog.Tables.Append(adoxTab);
+                }
             }
-            ds.Dispose();
-            cn.Close();
+            finally
+            {
+                ds.Dispose();
+                cn.Close();
+            }
         }
 
         /// <summary>
@@ -213,8 +225,8 @@ namespace SQLVb6Connection
                                     c.Type = ADOX.DataTypeEnum.adDouble;
                                     // Jet Double has no precision; these values only set ADOX
                                     // properties.
-                                    c.DefinedSize = Convert.ToInt32(m["NUMERIC_PRECISION"]);
-                                    c.Precision = Convert.ToInt32(m["NUMERIC_SCALE"]);
+                                    c.Precision = Convert.ToInt32(m["NUMERIC_PRECISION"]);
+                                    c.NumericScale = Convert.ToByte(m["NUMERIC_SCALE"]);
                                     break;
                                 }
                             case "geometry":
@@ -257,8 +269,16 @@ namespace SQLVb6Connection
                                 }
                             case "varchar":
                                 {
-                                    c.Type = ADOX.DataTypeEnum.adVarWChar;
-                                    c.DefinedSize = Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]);
+                                    // As for nvarchar: max or over 255 becomes a memo column.
+                                    if (Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]) != -1 && Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]) <= 255)
+                                    {
+                                        c.Type = ADOX.DataTypeEnum.adVarWChar;
+                                        c.DefinedSize = Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]);
+                                    }
+                                    else
+                                    {
+                                        c.Type = ADOX.DataTypeEnum.adLongVarWChar;
+                                    }
                                     break;
                                 }
                             default:

@@ -45,17 +45,17 @@ namespace Tests.SQLVb6Connection
         {
             var ds = new DataSet();
             DataTable t = ds.Tables.Add("T");
-            object[] row = { "a", "b", "c", 1.5, 7, new DateTime(2024, 1, 2, 3, 4, 5), Guid.NewGuid(), 1, 2.5, 3, "p", "e" };
-            string[] names = "name note long amount n d g row_state szelveny vezetekpont _path extra".Split(' ');
+            object[] row = { "a", "b", "c", 1.5, 7, new DateTime(2024, 1, 2, 3, 4, 5), Guid.NewGuid(), 1, 2.5, 3, "p", "e", "m" };
+            string[] names = "name note long amount n d g row_state szelveny vezetekpont _path extra memo".Split(' ');
             for (int i = 0; i < row.Length; i++)
                 t.Columns.Add(names[i], row[i].GetType());
             t.Rows.Add(row);
             // An older Jet file, which the schema step replaces.
             File.WriteAllText(Jet, "old");
             Schema(ds, "CREATE TABLE T (name nvarchar(100) NOT NULL, note [nvarchar(max)], long nvarchar(300), amount decimal(10,3), n int, d datetime, " +
-                "g uniqueidentifier, row_state nvarchar(9), szelveny int, vezetekpont nvarchar(9), _path int); CREATE TABLE U (name int)");
+                "g uniqueidentifier, row_state nvarchar(9), szelveny int, vezetekpont nvarchar(9), _path int, memo [varchar(max)]); CREATE TABLE U (name int)");
             Assert.Equal("CREATE TABLE T (name VARCHAR(100) NOT NULL, note LONGTEXT, long LONGTEXT, amount DOUBLE, n INT, d DATETIME, g GUID, " +
-                "row_state INT, szelveny DOUBLE, vezetekpont INT, _path LONGTEXT, extra VARCHAR(255) NOT NULL)",
+                "row_state INT, szelveny DOUBLE, vezetekpont INT, _path LONGTEXT, extra VARCHAR(255) NOT NULL, memo LONGTEXT)",
                 string.Join("; ", Sql(Jet, "SELECT sql FROM sqlite_master").Rows.Cast<DataRow>().Select(r => r[0])).Replace("\"", ""));
             DatasetToJet.CopyDataToJetDB(Xml, Jet);
             Assert.Equal(row, Sql(Jet, "SELECT * FROM T").Rows[0].ItemArray);

@@ -141,6 +141,7 @@ namespace ADOX
         public ColumnAttributesEnum Attributes { get; set; }
         public int DefinedSize { get; set; }
         public int Precision { get; set; }
+        public byte NumericScale { get; set; }
         public Catalog ParentCatalog { get; set; }
     }
 }
