@@ -240,6 +240,7 @@ namespace SQLVb6Connection
                                     break;
                                 }
                             case "nvarchar":
+                            case "varchar":
                                 {
 
                                     // A length of -1 (max) or anything over 255, the Jet text
@@ -265,20 +266,6 @@ namespace SQLVb6Connection
                             case "varbinary":
                                 {
                                     c.Type = ADOX.DataTypeEnum.adBinary;
-                                    break;
-                                }
-                            case "varchar":
-                                {
-                                    // As for nvarchar: max or over 255 becomes a memo column.
-                                    if (Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]) != -1 && Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]) <= 255)
-                                    {
-                                        c.Type = ADOX.DataTypeEnum.adVarWChar;
-                                        c.DefinedSize = Convert.ToInt32(m["CHARACTER_MAXIMUM_LENGTH"]);
-                                    }
-                                    else
-                                    {
-                                        c.Type = ADOX.DataTypeEnum.adLongVarWChar;
-                                    }
                                     break;
                                 }
                             default:
