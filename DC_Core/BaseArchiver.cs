@@ -261,12 +261,10 @@ namespace DC_Core
             // Read returns 0 at once and the part stays empty.
             byte[] buffer = new byte[bufferSize];
             int nBytesRead = 0;
-            long totalBytesRead = 0;
 
             while ((nBytesRead = inputStream.Read(buffer, 0, buffer.Length)) != 0)
             {
                 outputStream.Write(buffer, 0, nBytesRead);
-                totalBytesRead += (long)bufferSize;
             }
         }
 

@@ -409,8 +409,8 @@ namespace DC_Core.Dialogs
 
         private void On_DlgXYZ_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Char 27 is Escape. KeyPreview lets the form see it even when a field has focus.
-            if (e.KeyChar == (char)27)
+            // KeyPreview lets the form see Escape even when a field has focus.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             }

@@ -33,7 +33,6 @@ namespace DC_Core.UserControls
             Graphics graphics = System.Drawing.Graphics.FromImage(bitmap);
             SolidBrush solidBrush = new SolidBrush(color);
             Pen pen1 = new Pen(solidBrush);
-            Font font = new System.Drawing.Font("Arial", 10);
 
             int padding = 10;
             int lineThicness = 2;
@@ -46,12 +45,8 @@ namespace DC_Core.UserControls
             if (barWidth * nBins > bitmap.Width - 2 * padding)
                 graphics.ScaleTransform((bitmap.Width - 2 * padding) / (float) (barWidth * nBins), 1);
 
-            int startHeight = 0;
-            int height = bitmap.Height;
             int startWidth = 0;
-            int width = 0;
             int yStart = bitmap.Height - padding;
-            int yEnd = 0;
             // Scales the largest bin to the height minus both paddings (147 - 20 = 127 px). If
             // every bin is zero this is infinity, but zero bins only draw the baseline, so the
             // value is never used.
@@ -86,7 +81,6 @@ namespace DC_Core.UserControls
             graphics.Dispose();
             pen1.Dispose();
             solidBrush.Dispose();
-            font.Dispose();
 
             sw.Stop();
         }

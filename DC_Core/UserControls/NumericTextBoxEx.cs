@@ -47,7 +47,7 @@ namespace DC_Core.UserControls
 
             // Here the comma is mapped before the base call, so KeyPress subscribers see the
             // mapped separator.
-            if (new CultureInfo((int) GetUserDefaultLCID()).Name == "hu-HU")
+            if (new CultureInfo(GetUserDefaultLCID()).Name == "hu-HU")
             {
                 if(e.KeyChar == ',')
                     e.KeyChar = decimalSeparator;

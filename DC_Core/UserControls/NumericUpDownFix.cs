@@ -43,7 +43,7 @@ namespace DC_Core.UserControls
             // Let the standard control handle the keypress
             char decimalSeparator = char.Parse(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 
-            if (new CultureInfo((int) GetUserDefaultLCID()).Name == "hu-HU")
+            if (new CultureInfo(GetUserDefaultLCID()).Name == "hu-HU")
             {
                 if(e.KeyChar == ',')
                     e.KeyChar = decimalSeparator;
