@@ -29,8 +29,7 @@ namespace Cube2Equirect
         {
             get
             {
-                int BcoordLen = sizeof(CUBE_COORD);
-                return BcoordLen;
+                return sizeof(CUBE_COORD);
             }
 
         }
@@ -72,9 +71,9 @@ namespace Cube2Equirect
 		public event ProgressPercent EventPercent;
 
         // constants
-        double M_PI = 3.1415926535897931;
-        double M_PI_2 = 1.5707963267948966;
-        double M_PI_4 = 0.7853981633974483;
+        double M_PI = Math.PI;
+        double M_PI_2 = Math.PI / 2;
+        double M_PI_4 = Math.PI / 4;
 
         // options
         public int _pxCamV; // output camera retina h (px)
@@ -112,7 +111,7 @@ namespace Cube2Equirect
             _diameter = pxInW / 2.0;
             // Tolerance for the face-boundary compares: one tenth of the angle per input pixel at
             // 45 degrees. Example: 1000 px gives about 0.0000785 rad.
-            _resCal = M_PI_4 / (double)(_pxCamH) / 10;
+            _resCal = M_PI_4 / _pxCamH / 10;
             _normFactorX = 1;
             _normFactorY = 1;
         }
@@ -168,7 +167,7 @@ namespace Cube2Equirect
         {
             CUBE_COORD rv = new CUBE_COORD();
             // pano phi/theta
-            double theta = (2.0 * (double)(i) / _pxPanoSizeH - 1) * _normFactorX * (M_PI);
+            double theta = (2.0 * i / _pxPanoSizeH - 1) * _normFactorX * (M_PI);
             double phi = (2.0 * j / _pxPanoSizeV - 1) * _normFactorY * (M_PI_2);
 
             // pano xyz
@@ -279,7 +278,7 @@ namespace Cube2Equirect
         private bool isLookupFileValid(string mapFileName)
         {
             if (!File.Exists(mapFileName)) return false;
-            byte[] hdr = new byte[12];
+            byte[] hdr = new byte[lookupFile_headerSize];
             hdr[0] = 0x50; //P
             hdr[1] = 0x43; //C
             hdr[2] = 0x53; //S
@@ -290,23 +289,20 @@ namespace Cube2Equirect
             // Stores the side length, not the last index, so it matches what CreateLookup writes.
             foreach (byte b in BitConverter.GetBytes((ushort)(_pxInSize+1)))
             {
-                m = b;
-                hdr[hdrTop] = m;
+                hdr[hdrTop] = b;
                 hdrTop++;
             }
             foreach (byte b in BitConverter.GetBytes((ushort)_pxPanoSizeH))
             {
-                m = b;
-                hdr[hdrTop] = m;
+                hdr[hdrTop] = b;
                 hdrTop++;
             }
             foreach (byte b in BitConverter.GetBytes((ushort)_pxPanoSizeV))
             {
-                m = b;
-                hdr[hdrTop] = m;
+                hdr[hdrTop] = b;
                 hdrTop++;
             }
-            hdr[hdrTop] = 12; //real header size
+            hdr[hdrTop] = (byte)lookupFile_headerSize; //real header size
 
             CUBE_COORD tmpCubeCoord = new CUBE_COORD();
             int recLen = tmpCubeCoord.ByteCount;
@@ -315,11 +311,11 @@ namespace Cube2Equirect
             {
                 // Expected length is 12 header bytes plus 5 bytes per panorama pixel. Example:
                 // 3142 x 1571 gives 24,680,422 bytes.
-                if (fi.BaseStream.Length != (recLen * _pxPanoSizeV * _pxPanoSizeH) + 12)
+                if (fi.BaseStream.Length != (recLen * _pxPanoSizeV * _pxPanoSizeH) + lookupFile_headerSize)
                 {
                     return false;
                 }
-                for (int i = 0; i < 12; i++)
+                for (int i = 0; i < lookupFile_headerSize; i++)
                 {
                     m = fi.ReadByte();
                     if (m != hdr[i]) return false;
@@ -392,8 +388,7 @@ namespace Cube2Equirect
 
         private unsafe List<CUBE_COORD> LookupGetRow(int row, BinaryReader br)
         {
-            int recSize = 0;
-            recSize = sizeof(CUBE_COORD);
+            int recSize = sizeof(CUBE_COORD);
             // Example: row 2 of a 3142-wide table starts at 12 + 2 * 3142 * 5 = 31432.
             long fileOffset = lookupFile_headerSize + (row * _pxPanoSizeH * recSize);
             br.BaseStream.Seek(fileOffset, SeekOrigin.Begin);
@@ -443,10 +438,10 @@ namespace Cube2Equirect
             string shortBase="";
             for (int i = 0; i < 6; i++)
             {
-                string len2 = cardinalsList[i];
+                string cardinal = cardinalsList[i];
 
                 // Find 
-                string x = cubeFaceFilesIn.Find(delegate(string obj) { return obj.Contains(len2); });
+                string x = cubeFaceFilesIn.Find(delegate(string obj) { return obj.Contains(cardinal); });
 
                 if (x == null)
                 {

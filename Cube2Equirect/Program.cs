@@ -24,29 +24,27 @@ namespace Cube2Equirect
 
             foreach (string arg in args)
             {
-                string strArg = arg;
-
-                if (strArg=="-h" | strArg == "/h")
+                if (arg=="-h" | arg == "/h")
                 {
                     Help();
                     return 1;
                 }
                 // Options are matched case-insensitively, but -h and /h must be lowercase.
-                if (strArg.ToLower() == "-q")
+                if (arg.ToLower() == "-q")
                 {
                     enableOutputMessages = false;
                 }
-                else if (strArg.ToLower().StartsWith("-o="))
+                else if (arg.ToLower().StartsWith("-o="))
                 {
                     // The last -o= argument wins. An empty value leaves the output name to be
                     // derived from the inputs.
-                    equirectFile = strArg.Substring("-o=".Length, strArg.Length - "-o=".Length).Trim();
+                    equirectFile = arg.Substring("-o=".Length, arg.Length - "-o=".Length).Trim();
                 }
-                else if (strArg.ToLower().StartsWith("-jpegquality="))
+                else if (arg.ToLower().StartsWith("-jpegquality="))
                 {
                     // When parsing fails, TryParse sets 0, which the next line turns into 75.
                     // Values are clamped to 1..100.
-                    int.TryParse(strArg.Substring("-jpegquality=".Length, strArg.Length - "-jpegquality=".Length).Trim(), out jpegQuality);
+                    int.TryParse(arg.Substring("-jpegquality=".Length, arg.Length - "-jpegquality=".Length).Trim(), out jpegQuality);
                     if (jpegQuality < 1) jpegQuality = 75;
                     if (jpegQuality > 100) jpegQuality = 100;
                 }
@@ -54,7 +52,7 @@ namespace Cube2Equirect
                 {
                     // Every argument that is not an option counts as a cube-face file, including
                     // unknown switches.
-                    cubeFiles.Add(strArg.Trim());
+                    cubeFiles.Add(arg.Trim());
                 }
             }
 
@@ -65,8 +63,7 @@ namespace Cube2Equirect
                 Console.WriteLine("-");
                 foreach (string arg in cubeFiles)
                 {
-                    string strArg = arg;
-                    Console.WriteLine("Cube face file:" + strArg);
+                    Console.WriteLine("Cube face file:" + arg);
                 }
                 Console.WriteLine("Output file name: " + equirectFile);
                 Console.WriteLine("Jpeg quality: " + jpegQuality.ToString());
@@ -74,10 +71,10 @@ namespace Cube2Equirect
             }
 
 
-            Cube2Cyl frm = new Cube2Cyl(cubeFiles, equirectFile, jpegQuality, enableOutputMessages);
+            Cube2Cyl converter = new Cube2Cyl(cubeFiles, equirectFile, jpegQuality, enableOutputMessages);
             // Both paths wait for a key unless -q was given. Only the exit code differs: 0 on
             // success, 1 on failure.
-            if (frm.Rv == true)
+            if (converter.Rv == true)
             {
                 if (enableOutputMessages)
                 {
