@@ -43,14 +43,10 @@ namespace SQLVb6Connection
         /// </summary>
         public static void CopyDataToJetDB(string xmlFileName, String jetFileName)
         {
-            DateTime start = System.DateTime.Now;
-
             System.Data.DataSet ds = new System.Data.DataSet();
             // Only data is taken from the XML here; column types in the Jet file come from its
             // existing schema.
             ds.ReadXml(xmlFileName);
-
-            start = System.DateTime.Now;
 
             //create a connection to the database
             string connStr = string.Format("Data Source=\"{0}\";Jet OLEDB:Engine Type=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";User ID=Admin;", jetFileName);
@@ -65,15 +61,12 @@ namespace SQLVb6Connection
             // must be bound before any table is moved.
             catalog.ActiveConnection = cn;
 
-            start = System.DateTime.Now;
-
             try
             {
                 foreach (System.Data.DataTable tableToMove in ds.Tables)
                 {
                     // Message format is "60#59#text", split on '#' by the receiver.
                     if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "MDB ft. (" + tableToMove.TableName + ")"));
-                    DateTime tabstart = System.DateTime.Now;
                     ADOX.Table adoxTab;
 
                     // Indexing the catalog throws when the XML holds a table that the Jet file lacks.
@@ -94,12 +87,8 @@ namespace SQLVb6Connection
         /// </summary>
         public static void CopyDatasetSchemaToJetDB(string xmlFileName, String jetFileName)
         {
-            DateTime start = System.DateTime.Now;
-
             System.Data.DataSet ds = new System.Data.DataSet();
             ds.ReadXml(xmlFileName);
-
-            start = System.DateTime.Now;
 
             //create a connection to the database
             string connStr = string.Format("Data Source=\"{0}\";Jet OLEDB:Engine Type=5;Provider=\"Microsoft.Jet.OLEDB.4.0\";User ID=Admin;", jetFileName);
@@ -122,14 +111,11 @@ namespace SQLVb6Connection
 
             catalog.ActiveConnection = cn;
 
-            start = System.DateTime.Now;
-
             try
             {
                 foreach (System.Data.DataTable tableToMove in ds.Tables)
                 {
                     if (OnMessage != null) OnMessage(string.Format("{0}#{1}#{2}", 60, 59, "Cp. sch. (" + tableToMove.TableName + ")"));
-                    DateTime tabstart = System.DateTime.Now;
                     ADOX.Table adoxTab;
 
                     // A freshly created file holds no user tables, so this delete is expected to fail
@@ -297,90 +283,72 @@ namespace SQLVb6Connection
         /// </summary>
         private static ADOX.DataTypeEnum TranslateDataTypeToADOXDataType(Type type)
         {
-            ADOX.DataTypeEnum eum;
             string g = type.GUID.ToString();
             if (g == typeof(byte).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adUnsignedTinyInt;
-                return eum;
+                return ADOX.DataTypeEnum.adUnsignedTinyInt;
             }
             if (g == typeof(char).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adChar;
-                return eum;
+                return ADOX.DataTypeEnum.adChar;
             }
             if (g == typeof(DateTime).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adDate;
-                return eum;
+                return ADOX.DataTypeEnum.adDate;
             }
             if (g == typeof(decimal).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adDouble;
-                return eum;
+                return ADOX.DataTypeEnum.adDouble;
             }
             if (g == typeof(double).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adDouble;
-                return eum;
+                return ADOX.DataTypeEnum.adDouble;
             }
             if (g == typeof(double).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adDouble;
-                return eum;
+                return ADOX.DataTypeEnum.adDouble;
             }
             if (g == typeof(short).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adSmallInt;
-                return eum;
+                return ADOX.DataTypeEnum.adSmallInt;
             }
             if (g == typeof(int).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adInteger;
-                return eum;
+                return ADOX.DataTypeEnum.adInteger;
             }
             if (g == typeof(long).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adBigInt;
-                return eum;
+                return ADOX.DataTypeEnum.adBigInt;
             }
             if (g == typeof(sbyte).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adTinyInt;
-                return eum;
+                return ADOX.DataTypeEnum.adTinyInt;
             }
             if (g == typeof(float).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adSingle;
-                return eum;
+                return ADOX.DataTypeEnum.adSingle;
             }
             if (g == typeof(string).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adVarWChar;
-                return eum;
+                return ADOX.DataTypeEnum.adVarWChar;
             }
             if (g == typeof(TimeSpan).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adDouble;
-                return eum;
+                return ADOX.DataTypeEnum.adDouble;
             }
             if (g == typeof(ushort).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adUnsignedSmallInt;
-                return eum;
+                return ADOX.DataTypeEnum.adUnsignedSmallInt;
             }
             if (g == typeof(uint).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adUnsignedInt;
-                return eum;
+                return ADOX.DataTypeEnum.adUnsignedInt;
             }
             if (g == typeof(ulong).GUID.ToString())
             {
-                eum = ADOX.DataTypeEnum.adUnsignedBigInt;
-                return eum;
+                return ADOX.DataTypeEnum.adUnsignedBigInt;
             }
-            eum = ADOX.DataTypeEnum.adBinary;
-            return eum;
+            return ADOX.DataTypeEnum.adBinary;
         }
 
         /// <summary>
@@ -468,8 +436,7 @@ namespace SQLVb6Connection
                 mdbCon.Close();
             }
 
-            string filename = xmlPath;
-            ds.WriteXml(filename, XmlWriteMode.WriteSchema);
+            ds.WriteXml(xmlPath, XmlWriteMode.WriteSchema);
         }
 
         private static void FillTable(DataSet ds, OleDbConnection mdbCon, string tableName)
