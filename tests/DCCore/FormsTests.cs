@@ -36,7 +36,7 @@ namespace Tests.DCCore
                 Click(dialog.Controls["ucUpDownZ"], true);
                 ((Button)dialog.Controls["btnApply"]).PerformClick();
                 Assert.True(dialog.Visible);
-                On(dialog, "OnKeyPress", new KeyPressEventArgs((char)27));
+                On(dialog, "OnKeyPress", new KeyPressEventArgs((char)Keys.Escape));
             };
             Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
             Assert.Equal(new[] { 9.5, 2, -1 }, applied);
