@@ -213,7 +213,6 @@ public class OdRxModelHierarchyTreeBase : OdRxObject {
   /// </summary>
   protected OdRxModelHierarchyTreeBase() : this(RxCommonDataAccess_GlobalsPINVOKE.new_OdRxModelHierarchyTreeBase__SWIG_0(), true) {
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    bool init1 = (this.GetType() != typeof(OdRxModelHierarchyTreeBase));
     // The callbacks are connected before DelegateHolder keeps the delegates alive.
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
@@ -226,7 +225,6 @@ public class OdRxModelHierarchyTreeBase : OdRxObject {
   /// </summary>
   protected OdRxModelHierarchyTreeBase(OdRxModelHierarchyTreeBaseImpl impl) : this(RxCommonDataAccess_GlobalsPINVOKE.new_OdRxModelHierarchyTreeBase__SWIG_1(OdRxModelHierarchyTreeBaseImpl.getCPtr(impl)), true) {
     if (RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Pending) throw RxCommonDataAccess_GlobalsPINVOKE.SWIGPendingException.Retrieve();
-    bool init1 = (this.GetType() != typeof(OdRxModelHierarchyTreeBase));
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryManager mmgr = MemoryManager.GetMemoryManager();
