@@ -297,7 +297,7 @@ public class OdRxModelHierarchyTreeBaseImpl : global::System.IDisposable {
   private global::System.IntPtr SwigDirectorMethodgetNodeProperties(ulong unique_DB_ID, ulong unique_source_ID) {
     // An exception from an override is first reported to the native side, OdError types through
     // throw_native_OdError and any other exception as its ToString text, and is then rethrown.
-    return (global::System.IntPtr)(new global::System.Func<global::System.IntPtr>(() => {
+    return (new global::System.Func<global::System.IntPtr>(() => {
         try {
           return OdArray_PropertyInfo_OdObjectsAllocator.getCPtr(getNodeProperties(unique_DB_ID, unique_source_ID)).Handle;
         }
